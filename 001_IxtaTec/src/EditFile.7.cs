@@ -1,0 +1,30 @@
+namespace IxtaTec
+{
+    using DevComponents.Editors;
+    using DevComponents.Editors.Collections;
+    using DevComponents.Editors.DateTimeAdv;
+    using DevComponents.Editors.IPAddress;
+    using DevComponents.SuperGrid;
+    using System.Data.Linq;
+    using System.Data.SqlServerCe;
+    using System.Resources;
+    using System.Security.Cryptography;
+    using System.Windows.Forms;
+    using WebsiteWork.Helpers;
+
+    public partial class EditFile : Form
+    {
+        /// <summary>
+        /// Static, so every EditFile form shares one value, which persists after a form closes.
+        /// </summary>
+        public static decimal pp = 0;
+
+        /// <summary>
+        /// Holds one MainMelk_TBL reference and is visible only inside EditFile.
+        /// </summary>
+        private sealed class ci
+        {
+            public MainMelk_TBL q;
+        }
+    }
+}

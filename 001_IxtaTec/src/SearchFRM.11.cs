@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace IxtaTec
+{
+    public partial class SearchFRM : Form
+    {
+    }
+}
