@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using IxtaTec.APMS;
 using System.Web;
-using TxtPro;
 using System.Globalization;
 using FMessegeBox;
 namespace IxtaTec

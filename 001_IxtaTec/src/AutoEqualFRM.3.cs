@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using IxtaTec.Class;
 using System.Data.OleDb;
-using System.Data.SqlServerCe;
 
 namespace IxtaTec
 {

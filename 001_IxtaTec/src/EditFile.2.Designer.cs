@@ -3,15 +3,11 @@ using System.ComponentModel;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Encryption;
-using TxtControl;
 using System.Data.Linq;
 using System.Data.SqlClient;
 using System.Drawing;
 using FMessegeBox;
-using DevComponents.Editors.IpAddressEditor;
 using DevComponents.Editors;
-using txtPRO;
 namespace IxtaTec
 {
     /// <summary>

@@ -4,18 +4,10 @@ using System.Data.Linq;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.Editors;
-using System.Data.SqlServerCe;
-using Stimulsoft.Report.Dictionary;
-using IxtaTec.Local_DataTableAdapters;
-using IxtaTec.UserControls;
 using System.Data.Linq.SqlClient;
-using Stimulsoft.Report.Components;
-using Stimulsoft.Report;
 using FMessegeBox;
 using DevComponents.DotNetBar.Controls;
-using Stimulsoft.Report.Export;
 using System.Net.NetworkInformation;
-using IxtaTec.Web;
 using IxtaTec.Class;
 
 namespace IxtaTec

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.Sql;
 using System.Data.SqlClient;
-using RecordLoading;
-using FMessageBox;
 namespace IxtaTec
 {
     public partial class EditFile :Form

@@ -1,10 +1,7 @@
 namespace IxtaTec
 {
     using DevComponents.DotNetBar;
-    using Stimulsoft.Report;
-    using Stimulsoft.Report.Print;
     using System;
-    using System.Data.SqlServerCe;
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;

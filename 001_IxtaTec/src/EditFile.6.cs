@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Web.Services;
 
 using System.Windows.Forms;
-using Stimulsoft.Report;
-using System.Data.SqlServerCe;
 using System.Data.Linq;
-using Stimulsoft.Report.Dictionary;
 using System.ServiceModel;
 using System.Data.Sql;
 
-using GsmComm;
-using GsmComm.Server;
 
 namespace IxtaTec
 {

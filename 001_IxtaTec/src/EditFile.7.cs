@@ -1,16 +1,10 @@
 namespace IxtaTec
 {
     using DevComponents.Editors;
-    using DevComponents.Editors.Collections;
-    using DevComponents.Editors.DateTimeAdv;
-    using DevComponents.Editors.IPAddress;
-    using DevComponents.SuperGrid;
     using System.Data.Linq;
-    using System.Data.SqlServerCe;
     using System.Resources;
     using System.Security.Cryptography;
     using System.Windows.Forms;
-    using WebsiteWork.Helpers;
 
     public partial class EditFile : Form
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
 using System.Collections.Generic;
 
 namespace IxtaTec

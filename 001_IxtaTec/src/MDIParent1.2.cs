@@ -1,11 +1,7 @@
-using Solrirex.Models;
 using System;
 using System.IO;
 using System.Drawing;
 using System.IO.Ports;
-using GsmComm.GsmCommunication;
-using GsmComm.PduConverter;
-using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using System.Globalization;
 using FMessegeBox;
@@ -18,7 +14,6 @@ using DevComponents.DotNetBar;
 using IxtaTec.hesab;
 using IxtaTec.Admin;
 using IxtaTec.BackUP;
-using Solrirex;
 
 namespace IxtaTec
 {

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.Data.SqlClient;
-using System.Data.SqlServerCe;
 using System.Runtime.CompilerServices;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -8,12 +8,10 @@ using DevComponents.DotNetBar;
 using IxtaTec.Class;
 using System.Runtime.InteropServices;
 using System.Net.Mail;
-using Stimulsoft.Report;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Resources;
 using System.Diagnostics;
 using System.IO;
-using IxtaTec.WebService;
 using System.Management;
 using System.Linq;
 using System.ServiceModel;
@@ -279,7 +277,7 @@ namespace IxtaTec
         /// Builds the tab in nested layers: TabItem, then TabControlPanel, then a borderless child
         /// Form, then a fill Panel, then a new instance of the named control.
         /// </summary>
-        public TabItem CreateTabCustom(string TabName, string Caption, object Param)
+        public TabItem CreateTabCustom(string TabName, string Caption, object Param = null)
         {
             try
             {

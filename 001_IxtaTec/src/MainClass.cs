@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.IO;
-using TxtProNetV3;
 using System.Data;
 using IxtaTec.Class;
 

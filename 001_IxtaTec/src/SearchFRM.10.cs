@@ -1,4 +1,3 @@
-using BehPardakht;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Microsoft.Reporting.WinForms;

@@ -2,25 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using IxtaTec.sql;
 using FMessegeBox;
 using IxtaTec.Class;
 using IxtaTec.printDR;
 using System.Data.SqlClient;
-using IxtaTec.LocationSys;
-using IxtaTec.WM;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Channels;
 using Microsoft.Win32;
-using IxtaTec.Sift;
 using System.ServiceModel.Configuration;
-using IxtaTec.DiskStation;
 using System.Net.NetworkInformation;
 using System.Management;
 using IxtaTec.Admin;
 using System.Web.Services;
-using IxtaTec.EF;
 
 
 namespace IxtaTec

@@ -7,10 +7,7 @@ using System.Timers;
 
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
-using DevComponents.AdvTree.Display;
 using DevComponents.Editors;
-using DevComponents.DotNetBar.Layout;
 using IxtaTec.Class;
 using FMessegeBox;
 

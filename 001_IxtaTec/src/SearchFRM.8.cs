@@ -2,17 +2,14 @@ using System;
 using System.Collections.Generic;
 
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
 using System.Data.SqlTypes;
 using DevComponents.DotNetBar;
 using System.ComponentModel;
-using DevComponents.DotNetBar.SuperGrid;
 using System.ServiceModel;
 using System.Net.NetworkInformation;
 
 using System.Drawing;
 
-using SOLRIREX_AMLAK;
 using Stimulsoft.Controls.Win.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 namespace IxtaTec

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using TxtPro.NetV3;
 using FMessegeBox;
 using IxtaTec.Admin;
 

@@ -5,10 +5,6 @@ using System.Globalization;
 using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
-using txtPro.Networking.MessageBase;
-using txtPro.Networking.SMSModem.Modems;
-using IxtaTec.BackGroundDowork;
-using txtPro.Networking.SMSModem.Messages;
 using System.Data.Linq;
 
 namespace IxtaTec.Class

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using GsmComm.GsmCommunication;
-using GsmComm.Interfaces;
 using GsmComm.PduConverter;
-using GsmComm.PduConverter.SmartMessaging;
 using System.Linq;
 
 

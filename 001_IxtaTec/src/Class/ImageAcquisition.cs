@@ -1,5 +1,4 @@
 using System.Web;
-using System.Windows;
 using System.Windows.Forms;
 namespace IxtaTec.Class
 {

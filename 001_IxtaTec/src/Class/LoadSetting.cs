@@ -3,9 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using IxtaTec;
 
-using ReportTools;
 using FMessegeBox;
-using StimulReport;
 
 
 namespace IxtaTec.Class

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Data.Linq;

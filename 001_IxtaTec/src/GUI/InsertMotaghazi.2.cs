@@ -1,17 +1,11 @@
 using System;
 using System.Windows.Forms;
-using IxtaTec.Address;
-using AMBarotherClass.Class;
-using IxtaTec.GUI.DataAddress;
-using AR;
 using FMessegeBox;
 using System.Media;
-using System.Data.SqlServerCe;
 using IxtaTec.Class;
 using System.Drawing.Imaging;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using IxtaTec.SMS;
 
 namespace IxtaTec.GUI
 {

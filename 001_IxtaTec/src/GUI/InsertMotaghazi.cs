@@ -1,7 +1,6 @@
 #region
 
 using System;
-using System.Data.SqlServerCe;
 using System.Linq;
 using System.Windows.Forms;
 using IxtaTec.Class;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using IxtaTec.Class;
 using IxtaTec.Admin;
 using FMessegeBox;
-using RichTextBoxPrintCtrl;
 
 namespace IxtaTec.GUI
 {

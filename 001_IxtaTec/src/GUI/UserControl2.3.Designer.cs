@@ -5,7 +5,6 @@ namespace IxtaTec.GUI {
     using Stimulsoft.Controls.Win.DotNetBar;
     using DevComponents.DotNetBar;
     using PresentationControls;
-    using WebsiteWork;
     
     
     public partial class UserControl2 : System.Windows.Forms.UserControl {

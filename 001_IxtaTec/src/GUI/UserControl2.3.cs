@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
 using System.Data.Sql;
 using System.Timers;
-using ExtendedCheckBoxListView;
 using IxtaTec.Admin;
-using TxtProNetV3;
 using IxtaTec.Class;
 using System.Linq;
 using TextBoxtest;

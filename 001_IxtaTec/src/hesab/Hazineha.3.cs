@@ -1,15 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Amlak.my;
 using TextBoxtest;
-using Amlak.bLogic;
 using System.Drawing.Drawing2D;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Odbc;
 
-using IxtaTec.my;
 namespace IxtaTec.hesab
 {
     public partial class hazineha : Form

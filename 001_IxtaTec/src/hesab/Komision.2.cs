@@ -443,7 +443,7 @@ namespace IxtaTec.hesab
             // Tax is a percentage of the fee. If maliatpersent were 3, a fee of 1,000,000 would
             // give 30,000 tax. Setting the tax text also fires T1_maliat_TextChanged, so the total
             // is computed twice with the same result.
-            T1_maliat.Text = (T1_mablagh.TextValue * maliatpersent / 100d).ToString();
+            T1_maliat.Text = (T1_mablagh.TextValue * maliatpersent / 100m).ToString();
             // Total = fee + tax - discount. For example, 1,000,000 + 30,000 - 50,000 = 980,000. A
             // discount larger than fee plus tax gives a negative total.
             T1_kol.Text = (T1_mablagh.TextValue + T1_maliat.TextValue - T1_takhfif.TextValue).ToString();
@@ -470,7 +470,7 @@ namespace IxtaTec.hesab
         private void T2_mablagh_TextChanged(object sender, EventArgs e)
         {
             // Same tax rule as the first party: fee * maliatpersent / 100.
-            T2_maliat.Text = (T2_mablagh.TextValue * maliatpersent / 100d).ToString();
+            T2_maliat.Text = (T2_mablagh.TextValue * maliatpersent / 100m).ToString();
             T2_kol.Text = (T2_mablagh.TextValue + T2_maliat.TextValue - T2_takhfif.TextValue).ToString();
 
         }

@@ -6,7 +6,6 @@ using FMessegeBox;
 
 using System.Data.Linq;
 
-using IxtaTec.ClassPackage;
 using System.Globalization;
 
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using IxtaTec.Class;
 
-using System.Data.SqlServerCe;
 using System.Data.OleDb;
 namespace IxtaTec.hesab
 {

@@ -1,0 +1,31 @@
+using System;
+using System.IO;
+using FMessegeBox;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IxtaTec.Tests
+{
+    /// <summary>
+    /// Base of the tests: each test class gets a database of its own name on the SQL Server stand-in
+    /// (created fresh from Database/client.sql), message boxes answer without a window, and the
+    /// working directory is the output folder, where the program's data files lie.
+    /// </summary>
+    public abstract class DbTest
+    {
+        static readonly string Run = DateTime.Now.ToString("HHmmssfff");
+
+        protected DbTest()
+        {
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            string port = Environment.GetEnvironmentVariable("IXTATEC_SQL_PORT") ?? "14330";
+            Properties.Settings.Default.SOLRIREXAMLAKDBConnectionString2 =
+                "Data Source=127.0.0.1," + port + ";Initial Catalog=client_" + Run + GetType().Name + ";User ID=sa;Password=sa;Pooling=false";
+            FarsiMessegeBox.Answer = (text, caption) => System.Windows.Forms.DialogResult.Yes;
+            FarsiMessegeBox.ClearShown();
+        }
+
+        protected const string Manager = "مدیر املاک";
+    }
+}
