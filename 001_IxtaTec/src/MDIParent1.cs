@@ -617,7 +617,7 @@ namespace IxtaTec
         /// Example: "ABCDEFGHIJ" becomes "ACDEFIJ". A string of length 1 comes back unchanged, and
         /// an empty string comes back empty.
         /// </summary>
-        private string Del367(string str)
+        internal static string Del367(string str)
         {
             string ss = "";
             for (int i = 0; i < str.Length; i++)

@@ -443,7 +443,7 @@ namespace IxtaTec
         private void ExportDataSetToExcel(DataSet ds)
         {
             // The Excel instance is created through COM before the save dialog appears.
-            Microsoft.Office.Interop.Excel.Application oXL = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            Microsoft.Office.Interop.Excel.Application oXL = new Microsoft.Office.Interop.Excel.Application();
 
             SaveFileDialog fileDialog = new SaveFileDialog();
             if(fileDialog.ShowDialog()==DialogResult.OK)
@@ -477,6 +477,61 @@ namespace IxtaTec
                 ((_Workbook)oWB).Close();
                 oXL.Quit();
             }
+        }
+
+        /// <summary>
+        /// Exports every listing of the full list (AllMelk1) to a new Excel file made from the
+        /// example.xlsx template. Any failure, Excel not being installed among them, is reported.
+        /// </summary>
+        private void buttonX9_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                System.Data.DataTable table = LINQToDataTable(((System.Collections.IEnumerable)sc.AllMelk1(vc.Utt._UserID)).Cast<object>());
+                table.TableName = "املاک";
+                DataSet ds = new DataSet();
+                ds.Tables.Add(table);
+                ExportDataSetToExcel(ds);
+            }
+            catch
+            {
+                FarsiMessegeBox.Show("خطا در ایجاد فایل اکسل ، لطفا از نصب بودن نرم افزار اکسل اطمینان حاصل نمایید", "خطا", FMessegeBoxButtons.OK, FMessegeBoxIcons.Error);
+            }
+        }
+
+        /// <summary>
+        /// The parent item only opens its two sub-items.
+        /// </summary>
+        private void toolStripMenuItem9_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Takes the listing n1 as the sample of a new registration: the registration tab of the
+        /// main window shows its load button while vc.Simple is not -10, and that button reads
+        /// the listing and its owner.
+        /// </summary>
+        private void محدودToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (vc.Utt.sabtmelk.Value)
+            {
+                vc.Simple = n1;
+                // The list is not owned by the main window, which is found among the open forms.
+                MDIParent1 main = (MDIParent1)System.Windows.Forms.Application.OpenForms["MDIParent1"];
+                main.tabControl1.SelectedTab = main.CreateTabCustom("IxtaTec.GUI.UserControl2", "ثبت ملک");
+                Close();
+            }
+            else { FarsiMessegeBox.Show("دسترسی شما به این قسمت سلب شده است", "محدودیت دسترسی", FMessegeBoxButtons.OK, FMessegeBoxIcons.Warning); }
+        }
+
+        /// <summary>
+        /// The registration form has no separate switch for the owner's details: its load button
+        /// always fills the owner too, so both items do the same.
+        /// </summary>
+        private void اطلاعاتکاملToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            محدودToolStripMenuItem_Click(sender, e);
         }
 
         private void buttonX10_Click_2(object sender, EventArgs e)

@@ -161,13 +161,5 @@ namespace IxtaTec
             dataGridViewX1_Click(sender, e);
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -29,7 +29,6 @@ namespace IxtaTec
         String Ram="";
         IxtaTec.Class.Search_Class sc = new IxtaTec.Class.Search_Class();
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Control types are fully qualified because DevComponents and Stimulsoft both define

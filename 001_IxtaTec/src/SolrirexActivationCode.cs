@@ -1,13 +1,16 @@
-using System.Windows.Forms;
+using IxtaTec.Admin;
 
 namespace IxtaTec
 {
-    public class SolrirexActivationCode : Form
+    /// <summary>
+    /// فعال سازی نرم افزار (روش جدید: LCSolrirex و فایل Stimulsoft.DotNetP.dll که MDIParent1_Load می خواند)
+    /// </summary>
+    public class SolrirexActivationCode : ActivationForm
     {
-        public SolrirexActivationCode()
-        {
-            this.Text = "فعال سازی نرم افزار";
-            this.RightToLeft = RightToLeft.Yes;
-        }
+        protected override string SystemCode() { return new LCSolrirex().CreateSystemCode(); }
+
+        protected override string MainKey(string systemCode) { return new LCSolrirex().DecodeMainCode(systemCode); }
+
+        protected override void Activate(string systemCode) { new LCSolrirex().SetActiveSoftware(); }
     }
 }

@@ -6,7 +6,8 @@
 //   port           TCP port on 127.0.0.1 (default 14330)
 //   datafolder     where database X lives as X.db (lower-case name; default ~/.local/share/IxtaTec/SqlServer)
 //   scriptsfolder  folders searched in order for X.sql, run when database X is first used
-//                  (default: <repo>/001_IxtaTec/Database, then <repo>/stubs/SqlServer); no script = empty database
+//                  (default: <repo>/001_IxtaTec/Database, then <repo>/stubs/SqlServer). A database A_B without a
+//                  script of its own uses A's (client_LoginTests starts as a fresh copy of client). No script = empty.
 //   -v             log every statement and its SQLite translation to stderr
 using System.Collections.Concurrent;
 using System.Net;
@@ -78,7 +79,7 @@ sealed class Session
                 if ((status & 0x08) != 0 && eng != null) { if (Program.Verbose) Program.Log("reset connection"); Reset(); }
                 switch (type)
                 {
-                    case 0x12: w.Bytes(new byte[] { 0, 0, 11, 0, 6, 1, 0, 17, 0, 1, 0xFF, 10, 50, 6, 64, 0, 0, 2 }); break; // VERSION, ENCRYPT_NOT_SUP
+                    case 0x12: w.Bytes(new byte[] { 0, 0, 16, 0, 6, 1, 0, 22, 0, 1, 4, 0, 23, 0, 1, 0xFF, 10, 50, 6, 64, 0, 0, 2, 0 }); break; // VERSION 10.50.1600, ENCRYPT_NOT_SUP, MARS off
                     case 0x10: Login(data, w); break;
                     case 0x01: { var r = new TdsReader(data); r.SkipAllHeaders(); Execute(r.UStr((data.Length - r.Pos) / 2), new(), false, true, w); break; }
                     case 0x03: Rpc(data, w); break;
@@ -163,7 +164,7 @@ sealed class Session
         var e = new Engine(db);
         e.SysValue = n => n switch
         {
-            "db_name" => e.Db.Name, "@@trancount" => (object)e.TranDepth, "@@spid" => 51, "@@servername" or "serverproperty" => ServerName,
+            "db_name" => e.Db.Name, "@@trancount" => (object)e.TranDepth, "@@datefirst" => 7, "@@spid" => 51, "@@servername" or "serverproperty" => ServerName,
             "@@version" => "Microsoft SQL Server 2008 R2 (SP2) - 10.50.1600 (stand-in on SQLite)", "suser_sname" or "user_name" => "dbo", _ => null
         };
         return e;
@@ -269,7 +270,7 @@ sealed class Session
     void Execute(string sql, Dictionary<string, (SqlType T, object V)> prms, bool rpc, bool final, TdsWriter w)
     {
         byte doneTok = rpc ? TdsWriter.TokDoneInProc : TdsWriter.TokDone, endTok = rpc ? TdsWriter.TokDoneProc : TdsWriter.TokDone;
-        if (Program.Verbose) Program.Log((rpc ? "rpc: " : "batch: ") + sql.Replace("\n", " ") + (prms.Count > 0 ? "  [" + string.Join(", ", prms.Select(p => $"{p.Key}={p.Value.V ?? "NULL"}")) + "]" : ""));
+        if (Program.Verbose) Program.Log((rpc ? "rpc: " : "batch: ") + sql.Replace("\n", " ") + (prms.Count > 0 ? "  [" + string.Join(", ", prms.Select(p => $"{p.Key}={Short(p.Value.V)}")) + "]" : ""));
         List<St> sts;
         try { sts = new Parser(sql).ParseBatch(); }
         catch (Exception ex) { Error(w, (ex as TsqlException)?.Number ?? 102, ex is TsqlException ? ex.Message : "Incorrect syntax: " + ex.Message, endTok, sql); return; }
@@ -283,16 +284,19 @@ sealed class Session
                 if (Program.Verbose && s.Sql.Count > 0) Program.Log("  sqlite: " + string.Join("; ", s.Sql).Replace("\n", " "));
                 RunStmt(s, prms, w, doneTok, more);
             }
-            catch (Exception ex) when (ex is TsqlException or SqliteException or IOException or UnauthorizedAccessException)
+            catch (Exception ex)
             {
-                int num = ex is TsqlException te ? te.Number : ex is SqliteException se ? ErrNumber(se) : 3201;
-                Error(w, num, ex.Message, endTok, s != null ? string.Join("; ", s.Sql) : sql);
+                int num = ex is TsqlException te ? te.Number : ex is SqliteException se ? ErrNumber(se) : ex is IOException or UnauthorizedAccessException ? 3201 : 50000;
+                if (num == 50000) Program.Log("internal error: " + ex);
+                Error(w, num, num == 50000 ? "SQL Server stand-in: " + ex.Message : ex.Message, endTok, s != null ? string.Join("; ", s.Sql) : sql);
                 return;
             }
         }
         if (!rpc && sts.Count == 0) w.Done(TdsWriter.TokDone, final ? 0 : TdsWriter.DoneMore, 0, 0);
         if (rpc) { w.ReturnStatus(0); w.Done(TdsWriter.TokDoneProc, final ? 0 : TdsWriter.DoneMore, 0, 0); }
     }
+
+    static string Short(object v) => v == null ? "NULL" : v is byte[] b ? $"<{b.Length} bytes>" : v.ToString() is var t && t.Length > 80 ? t[..80] + $"...({t.Length} chars)" : t;
 
     void RunStmt(Stmt s, Dictionary<string, (SqlType T, object V)> prms, TdsWriter w, byte doneTok, int more)
     {
@@ -302,9 +306,10 @@ sealed class Session
             case "query":
             {
                 var (cols, rows, n) = eng.Run(s, prms);
-                w.ColMetadata(cols);
-                foreach (var row in rows) w.Row(cols, row);
-                w.Done(doneTok, more | count, 0xC1, n); return;
+                var rw = new TdsWriter();   // complete before it joins the reply, so a failing value can't leave half a row
+                rw.ColMetadata(cols);
+                foreach (var row in rows) rw.Row(cols, row);
+                w.Append(rw); w.Done(doneTok, more | count, 0xC1, n); return;
             }
             case "dml": { var (_, _, n) = eng.Run(s, prms); w.Done(doneTok, more | count, s.CurCmd, n); return; }
             case "ddl": eng.Run(s, prms); break;

@@ -18,6 +18,8 @@ sealed class Database
     /// <summary>The database of that name, its file created from its script on first use.</summary>
     public static Database Get(string name, bool create = true)
     {
+        if (name.Length == 0 || name.Length > 128 || name.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) >= 0 || name.StartsWith('.'))
+            throw new TsqlException($"Database name '{name}' is not valid for the SQL Server stand-in.", 911);
         Database db;
         lock (all)
         {

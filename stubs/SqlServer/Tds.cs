@@ -99,6 +99,7 @@ sealed class TdsWriter
     public void USVarChar(string s) { U16(s.Length); Bytes(Encoding.Unicode.GetBytes(s)); }
     public long Length => ms.Length;
     public void Clear() => ms.SetLength(0);
+    public void Append(TdsWriter o) => o.ms.WriteTo(ms);
 
     public void EnvChange(int type, byte[] newV, byte[] oldV)
     {

@@ -613,6 +613,7 @@ sealed class Translator
             string q = Q(c.Name);
             if (c.T.Name == "date") norm.Add((q, $"coalesce(date({q}) || ' 00:00:00.000', {q})"));
             else if (c.T.IsDate) norm.Add((q, $"coalesce(strftime('%Y-%m-%d %H:%M:%f', {q}), {q})"));
+            else if (c.T.IsExact) norm.Add((q, c.T.Scale == 0 ? $"CASE WHEN typeof({q}) = 'real' THEN CAST(round({q}) AS INTEGER) ELSE {q} END" : $"CASE WHEN typeof({q}) = 'real' THEN round({q}, {c.T.Scale}) ELSE {q} END"));
             else if (c.T.Name == "bit") norm.Add((q, $"CASE WHEN {q} IS NULL THEN NULL WHEN {q} IN ('True','true','TRUE') THEN 1 WHEN {q} IN ('False','false','FALSE') THEN 0 WHEN {q} <> 0 THEN 1 ELSE 0 END"));
         }
         if (norm.Count > 0)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using FMessegeBox;
 using Xunit;
 
@@ -27,5 +28,25 @@ namespace IxtaTec.Tests
         }
 
         protected const string Manager = "مدیر املاک";
+
+        /// <summary>A private field of a form, such as a control the designer created.</summary>
+        protected static T Get<T>(object o, string field)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+        }
+
+        /// <summary>Calls a handler of a form as the control wired to it would.</summary>
+        protected static void Call(object o, string handler)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (m != null) { m.Invoke(o, new object[] { o, EventArgs.Empty }); return; }
+            }
+        }
     }
 }

@@ -492,6 +492,27 @@ namespace IxtaTec.Admin
             catch
             { return ""; }
         }
+
+        /// <summary>
+        /// Type "moteghazi" selects the applicant template op3; {name} and {date} are filled in.
+        /// Returns an empty string for any other type, or when the settings row cannot be read or
+        /// the template is null.
+        /// </summary>
+        public string retJalritixName(string name, string type)
+        {
+            string str = "";
+            try
+            {
+                SMS_TBL sa = bank.SMS_TBLs.Where(T => T.code == 1).Single();
+                if (type == "moteghazi")
+                {
+                    str = sa.op3.Replace("{name}", name).Replace("{date}", Shamsi_Date());
+                }
+                return str;
+            }
+            catch
+            { return ""; }
+        }
     }
     #endregion
 }

@@ -23,15 +23,15 @@ namespace IxtaTec.GUI
                 type = radioButton12.Text;
                 vc.SearchVAR=radioButton12.Text;
             }
-            if (radioButton8.Checked)
+            if (radioButton11.Checked)
             {
-                type = radioButton8.Text;
-                vc.SearchVAR=radioButton8.Text;
+                type = radioButton11.Text;
+                vc.SearchVAR=radioButton11.Text;
             }
-            if (radioButton9.Checked)
+            if (radioButton10.Checked)
             {
-                type = radioButton9.Text;
-                vc.SearchVAR=radioButton9.Text;
+                type = radioButton10.Text;
+                vc.SearchVAR=radioButton10.Text;
             }
             vc.searchItem[0] ="1";
             vc.searchItem[1] = comboBoxEx11.Text;

@@ -9,9 +9,9 @@ namespace IxtaTec.GUI
         /// </summary>
         public static decimal pp;
 
-        private sealed class MelkHolder
+        private sealed class gg
         {
-            public MainMelk_TBL Melk;
+            public MainMelk_TBL q;
         }
     }
 }

@@ -1,0 +1,96 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using FMessegeBox;
+using IxtaTec.Class;
+using Xunit;
+
+namespace IxtaTec.Tests
+{
+    /// <summary>The start: login, the main window and the activation screen.</summary>
+    public class StartTests : DbTest
+    {
+        readonly Var_Class vc = new Var_Class();
+
+        public StartTests()
+        {
+            // An agency name is set, so the main window does not ask for the office settings first.
+            DataClasses1DataContext db = new DataClasses1DataContext();
+            db.AmlaK_Settings.Single(t => t.Code == 1).Amlak_Name = "املاک نمونه";
+            db.SubmitChanges();
+        }
+
+        static MDIParent1 LogIn(string user, string password)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            login frm = new login();
+            Get<TextBox>(frm, "textBoxX1").Text = user;
+            Get<TextBox>(frm, "textBoxX2").Text = password;
+            Call(frm, "buttonX1_Click");
+            return Application.OpenForms.OfType<MDIParent1>().SingleOrDefault();
+        }
+
+        [Fact]
+        public void A_wrong_password_is_refused_and_no_window_opens()
+        {
+            Assert.Null(LogIn(Manager, "wrong"));
+            Assert.Contains("اشتباه", FarsiMessegeBox.Shown.Last().Text);
+        }
+
+        [Fact]
+        public void The_manager_gets_the_main_window_filled_from_the_database_with_licensed_items_off()
+        {
+            DataClasses1DataContext db = new DataClasses1DataContext();
+            db.Zonkan_TBLs.InsertOnSubmit(new Zonkan_TBL { Title = "شمال" });
+            db.SubmitChanges();
+
+            MDIParent1 main = LogIn(Manager, "1234");
+            Assert.NotNull(main);
+            Assert.Equal(Manager, vc.Utt._UserID);
+            Assert.Contains(Get<ListBox>(main, "listBox1").Items.Cast<string>(), z => z.EndsWith("-شمال"));
+            DataGridView points = Get<DataGridView>(main, "dataGridViewX1");
+            Assert.Contains(points.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[0].Value == Manager);
+
+            Call(main, "timer1_Tick");
+            Assert.Equal("0 ملک", Get<LabelX>(main, "labelX2").Text);
+
+            // Stimulsoft.DotNetP.dll holds NoData: the licence-gated items stay off, the activation item shows.
+            Assert.False(Get<ButtonItem>(main, "buttonItem15").Enabled);
+            Assert.False(Get<ButtonItem>(main, "buttonItem44").Enabled);
+            Assert.True(Get<ButtonItem>(main, "buttonItem33").Visible);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void Another_user_gets_the_manager_only_items_disabled()
+        {
+            DataClasses1DataContext db = new DataClasses1DataContext();
+            db.Users_TBLs.InsertOnSubmit(new Users_TBL
+            {
+                _UserID = "ali", Password = "1", name = "ali", op1 = true, passwordChange = false,
+                sabtmelk = true, sabtmoteghazi = true, jostejuyemelk = true, jostejuyemoteghazi = true,
+                ersalePayam = true, khandanepayam = true, SmSPanel = true
+            });
+            db.SubmitChanges();
+
+            MDIParent1 main = LogIn("ali", "1");
+            Assert.NotNull(main);
+            Assert.False(Get<ButtonItem>(main, "buttonItem18").Enabled);
+            Assert.False(Get<ButtonItem>(main, "buttonItem30").Enabled);
+            Assert.True(Get<ButtonItem>(main, "buttonItem17").Enabled);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void The_activation_screen_refuses_a_key()
+        {
+            ActivationForm frm = new SolrirexActivationCode();
+            Call(frm, "ActivationForm_Load");
+            Get<TextBox>(frm, "textBoxX2").Text = "1A23456B7890123456";
+            Call(frm, "buttonX1_Click");
+            Assert.Equal("NoData", System.IO.File.ReadAllText("Stimulsoft.DotNetP.dll").Trim());
+            Assert.False(new User_Class().RetACTIVE());
+        }
+    }
+}
