@@ -791,7 +791,7 @@ namespace IxtaTec
         /// </summary>
         public static DateTime GetNistTime()
         {
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://www.Microsoft.com");
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Properties.Settings.Default.TimeSourceUrl);
             WebResponse response = request.GetResponse();
             string todaysDates = response.Headers["date"];
 

@@ -48,7 +48,7 @@ namespace IxtaTec
                         todayshamsi = DateTime.Parse("2010/4/4");
                     }
                     WebClient webClient = new WebClient();
-                    Stream strm = webClient.OpenRead("http://server.example/serveraddress.dll");
+                    Stream strm = webClient.OpenRead(Properties.Settings.Default.ServerAddressUrl);
                     StreamReader sr = new StreamReader(strm);
                     string str = sr.ReadToEnd();
                     straddress1 = str.Split(new char[] { '|' });

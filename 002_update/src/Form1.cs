@@ -35,9 +35,10 @@ namespace update
             WebClient webClient = new WebClient();
             webClient.CachePolicy = new RequestCachePolicy(RequestCacheLevel.NoCacheNoStore);
             updateVersion();
-            Stream stream = webClient.OpenRead("http://www.updates.example/filing/file.txt");
+            Stream stream = webClient.OpenRead(Properties.Settings.Default.UpdateFolderUrl + "file.txt");
             StreamReader streamReader = new StreamReader(stream);
             string text = streamReader.ReadToEnd();
+            stream.Close();
             string[] array = text.ToString().Replace("\r", "").Split('\n');
             string[] array2 = array;
             foreach (string text2 in array2)
@@ -56,7 +57,7 @@ namespace update
                 using (WebClient wc = new WebClient())
                 {
                     wc.DownloadProgressChanged += wc_DownloadProgressChanged;
-                    wc.DownloadFileAsync(new Uri("http://www.updates.example/filing/" + text2), Application.StartupPath + "\\" + text2);
+                    wc.DownloadFileAsync(new Uri(Properties.Settings.Default.UpdateFolderUrl + text2), Application.StartupPath + "\\" + text2);
                 }
             }
             MessageBox.Show("Precess End...");
@@ -81,9 +82,10 @@ namespace update
         {
             WebClient webClient = new WebClient();
             webClient.CachePolicy = new RequestCachePolicy(RequestCacheLevel.NoCacheNoStore);
-            Stream stream = webClient.OpenRead("http://updates.example/serveraddress.dll");
+            Stream stream = webClient.OpenRead(Properties.Settings.Default.ServerAddressUrl);
             StreamReader streamReader = new StreamReader(stream);
             string text = streamReader.ReadToEnd();
+            stream.Close();
             straddress1 = text.Split('|');
             File.WriteAllText("Parsversion.dll", straddress1[4].Replace("\n", ""));
         }

@@ -47,6 +47,9 @@ namespace IxtaTec.Tests
                 Application.DoEvents();
                 Get<ComboBox>(frm, "comboBoxEx1").SelectedItem = Manager;
                 Get<TextBox>(frm, "textBoxX1").Text = "فروش آپارتمان";
+                // The main window's year box holds the designer's year (1405): the points go into that year, this month.
+                Get<MaskedTextBox>(frm, "maskedTextBox1").Text = "1405/" + new MainClass().Shamsi_Date().Substring(5, 2) + "/01";
+                Get<NumericUpDown>(frm, "numericUpDown1").Value = 1405;
                 Get<Button>(frm, "buttonX1").PerformClick();
                 Get<Button>(frm, "buttonX1").PerformClick();
                 Assert.Equal(2, Get<DataGridView>(frm, "dataGridViewX1").Rows.Count);
@@ -58,8 +61,7 @@ namespace IxtaTec.Tests
             Get<TextBox>(lg, "textBoxX2").Text = "1234";
             Call(lg, "buttonX1_Click");
             MDIParent1 main = Application.OpenForms.OfType<MDIParent1>().Single();
-            // The window's Load ranks the users for its year box (1405 in the designer) and today's
-            // month; the count cell is written before the star picture, which the test host cannot
+            // The window's Load ranks the users for its year box and today's month; the count cell is written before the star picture, which the test host cannot
             // find beside itself (Load swallows that).
             DataGridViewRow row = Get<DataGridView>(main, "dataGridViewX1").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == Manager);
             Assert.Equal(2, row.Cells[2].Value);

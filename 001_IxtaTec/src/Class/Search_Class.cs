@@ -1013,14 +1013,15 @@ namespace IxtaTec.Class
         }
 
         /// <summary>
-        /// How many applicants (Costomer_TBL) fit a listing: type, province, city, district
+        /// The applicants (Costomer_TBL) that fit a listing: type, province, city, district
         /// (an applicant's "همه موارد" fits any), deal ("خرید" = wants to buy, "رهن و اجاره" =
         /// wants to rent), the applicant's sale, deposit and rent amounts within the given ranges,
-        /// files, archived ("True"/"False"), user.
+        /// files, archived ("True"/"False"), user; name and mobile, when given, are looked for in
+        /// the applicant's name and mobile.
         /// </summary>
-        public int Search_Moteghazi_Profesional_Number(string noemelk, string ostan, string city, string mahdude, string noe,
+        IQueryable<Costomer_TBL> Moteghazi(string noemelk, string ostan, string city, string mahdude, string noe,
             string forush1, string forush2, string rahn1, string rahn2, string ejare1, string ejare2, string files, string baygani,
-            string uid)
+            string uid, string name, string mobile)
         {
             var q = from T in bank.Costomer_TBLs select T;
             if (!Empty(noemelk))
@@ -1054,9 +1055,83 @@ namespace IxtaTec.Class
                 q = q.Where(T => T._UserId == uid);
             if (!string.IsNullOrEmpty(baygani))
                 q = q.Where(T => T.bygani == baygani);
+            if (!string.IsNullOrEmpty(name))
+                q = q.Where(T => T.name.Contains(name));
+            if (!string.IsNullOrEmpty(mobile))
+                q = q.Where(T => T.mobile.Contains(mobile));
             if (vc.JustMe == true)
                 q = q.Where(T => T._UserId == uid || T._ViewFor == "همه کاربران");
-            return q.Count();
+            return q;
+        }
+
+        /// <summary>
+        /// How many applicants fit a listing (AutoEqualFRM); the arguments as Moteghazi.
+        /// </summary>
+        public int Search_Moteghazi_Profesional_Number(string noemelk, string ostan, string city, string mahdude, string noe,
+            string forush1, string forush2, string rahn1, string rahn2, string ejare1, string ejare2, string files, string baygani,
+            string uid)
+        {
+            return Moteghazi(noemelk, ostan, city, mahdude, noe, forush1, forush2, rahn1, rahn2, ejare1, ejare2, files, baygani,
+                uid, "", "").Count();
+        }
+
+        /// <summary>
+        /// The applicants of ShowMoteghazi and AutoEqualFRM2, newest first; the arguments as
+        /// Moteghazi. Columns: 0 code, 1 name, 2 mobile, 3 phone, 4 wanted type, 5 district,
+        /// 6 sale, 7 deposit, 8 rent, 9 registration date.
+        /// </summary>
+        public IQueryable Search_Moteghazi_Profesional(string noemelk, string ostan, string city, string mahdude, string noe,
+            string forush1, string forush2, string rahn1, string rahn2, string ejare1, string ejare2, string files, string baygani,
+            string uid, string name, string mobile)
+        {
+            return from T in Moteghazi(noemelk, ostan, city, mahdude, noe, forush1, forush2, rahn1, rahn2, ejare1, ejare2, files,
+                       baygani, uid, name, mobile)
+                   orderby T._code descending
+                   select new
+                   {
+                       Code = T._code,
+                       T.name,
+                       T.mobile,
+                       T.tel,
+                       Noemelk = T.noemelk ?? "",
+                       Mahdude = T.mahdude ?? "",
+                       Forush = T.mablageforush ?? 0,
+                       Rahn = T.mablaghrahn ?? 0,
+                       Ejare = T.mablaghejare ?? 0,
+                       Sabtdate = T._SabtDate ?? ""
+                   };
+        }
+
+        /// <summary>
+        /// One applicant, read through a DataContext of its own so that an edit made elsewhere is
+        /// seen.
+        /// </summary>
+        public Costomer_TBL RetMoteghazi(decimal code)
+        {
+            return new DataClasses1DataContext().Costomer_TBLs.Single(T => T._code == code);
+        }
+
+        /// <summary>
+        /// Moves the applicant to the archive ("True") or takes him out of it ("False").
+        /// </summary>
+        public void BayganiMoteghazi(decimal code, string baygani)
+        {
+            DataClasses1DataContext db = new DataClasses1DataContext();
+            Costomer_TBL c = db.Costomer_TBLs.Single(T => T._code == code);
+            c.bygani = baygani;
+            db.SubmitChanges();
+        }
+
+        /// <summary>
+        /// Deletes the applicant with his scheduled archiving (AutoBygani type "MOT"), which would
+        /// otherwise look for the deleted row.
+        /// </summary>
+        public void delMoteghazi(decimal code)
+        {
+            DataClasses1DataContext db = new DataClasses1DataContext();
+            db.AutoByganis.DeleteAllOnSubmit(from T in db.AutoByganis where T.melkid == code && T.type == "MOT" select T);
+            db.Costomer_TBLs.DeleteAllOnSubmit(from T in db.Costomer_TBLs where T._code == code select T);
+            db.SubmitChanges();
         }
 
         /// <summary>

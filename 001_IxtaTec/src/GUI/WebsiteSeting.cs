@@ -36,7 +36,7 @@ namespace IxtaTec.GUI
             try
             {
                 WebClient c = new WebClient();
-                Stream a = c.OpenRead("http://config.example/serveraddress.dll");
+                Stream a = c.OpenRead(Properties.Settings.Default.ServerAddressUrl2);
                 StreamReader sr = new StreamReader(a);
                 string rstything = sr.ReadToEnd();
                 string[] tot = rstything.Split('|');
@@ -575,7 +575,7 @@ namespace IxtaTec.GUI
         }
         public static DateTime GetNistTime()
         {
-            HttpWebRequest lxRequest = (HttpWebRequest)WebRequest.Create("http://www.microsoft.com");
+            HttpWebRequest lxRequest = (HttpWebRequest)WebRequest.Create(Properties.Settings.Default.TimeSourceUrl);
             WebResponse lxResponse = lxRequest.GetResponse();
 
             string sDate = lxResponse.Headers["date"];

@@ -1,0 +1,427 @@
+namespace IxtaTec.GUI
+{
+    partial class QuickAdd
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.groupPanel1 = new DevComponents.DotNetBar.Controls.GroupPanel();
+            this.labelX1 = new DevComponents.DotNetBar.LabelX();
+            this.comboBoxEx1 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.labelX2 = new DevComponents.DotNetBar.LabelX();
+            this.comboBoxEx2 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.labelX3 = new DevComponents.DotNetBar.LabelX();
+            this.comboBoxEx3 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.labelX4 = new DevComponents.DotNetBar.LabelX();
+            this.comboBoxEx4 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.labelX5 = new DevComponents.DotNetBar.LabelX();
+            this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+            this.labelX6 = new DevComponents.DotNetBar.LabelX();
+            this.numericUpDown2 = new System.Windows.Forms.NumericUpDown();
+            this.labelX7 = new DevComponents.DotNetBar.LabelX();
+            this.comboBoxEx5 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.labelX9 = new DevComponents.DotNetBar.LabelX();
+            this.txtProNet1 = new TextBoxtest.TxtProNet();
+            this.labelX10 = new DevComponents.DotNetBar.LabelX();
+            this.txtProNet2 = new TextBoxtest.TxtProNet();
+            this.labelX11 = new DevComponents.DotNetBar.LabelX();
+            this.textBoxX1 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.labelX12 = new DevComponents.DotNetBar.LabelX();
+            this.textBoxX2 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.groupPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown2)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // groupPanel1
+            // 
+            this.groupPanel1.BackColor = System.Drawing.Color.Transparent;
+            this.groupPanel1.CanvasColor = System.Drawing.SystemColors.Control;
+            this.groupPanel1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.groupPanel1.Controls.Add(this.buttonX1);
+            this.groupPanel1.Controls.Add(this.labelX12);
+            this.groupPanel1.Controls.Add(this.textBoxX2);
+            this.groupPanel1.Controls.Add(this.labelX11);
+            this.groupPanel1.Controls.Add(this.textBoxX1);
+            this.groupPanel1.Controls.Add(this.labelX10);
+            this.groupPanel1.Controls.Add(this.txtProNet2);
+            this.groupPanel1.Controls.Add(this.labelX9);
+            this.groupPanel1.Controls.Add(this.txtProNet1);
+            this.groupPanel1.Controls.Add(this.labelX7);
+            this.groupPanel1.Controls.Add(this.comboBoxEx5);
+            this.groupPanel1.Controls.Add(this.labelX6);
+            this.groupPanel1.Controls.Add(this.numericUpDown2);
+            this.groupPanel1.Controls.Add(this.labelX5);
+            this.groupPanel1.Controls.Add(this.numericUpDown1);
+            this.groupPanel1.Controls.Add(this.labelX4);
+            this.groupPanel1.Controls.Add(this.comboBoxEx4);
+            this.groupPanel1.Controls.Add(this.labelX3);
+            this.groupPanel1.Controls.Add(this.comboBoxEx3);
+            this.groupPanel1.Controls.Add(this.labelX2);
+            this.groupPanel1.Controls.Add(this.comboBoxEx2);
+            this.groupPanel1.Controls.Add(this.labelX1);
+            this.groupPanel1.Controls.Add(this.comboBoxEx1);
+            this.groupPanel1.Location = new System.Drawing.Point(3, 3);
+            this.groupPanel1.Name = "groupPanel1";
+            this.groupPanel1.Size = new System.Drawing.Size(560, 414);
+            this.groupPanel1.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.groupPanel1.Style.BackColorGradientAngle = 90;
+            this.groupPanel1.Style.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.groupPanel1.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel1.Style.BorderBottomWidth = 1;
+            this.groupPanel1.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel1.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel1.Style.BorderLeftWidth = 1;
+            this.groupPanel1.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel1.Style.BorderRightWidth = 1;
+            this.groupPanel1.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel1.Style.BorderTopWidth = 1;
+            this.groupPanel1.Style.CornerDiameter = 4;
+            this.groupPanel1.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.groupPanel1.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.groupPanel1.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.groupPanel1.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.groupPanel1.TabIndex = 0;
+            this.groupPanel1.Text = "ثبت سریع ملک";
+            // 
+            // labelX1
+            // 
+            this.labelX1.BackColor = System.Drawing.Color.Transparent;
+            this.labelX1.Location = new System.Drawing.Point(440, 8);
+            this.labelX1.Name = "labelX1";
+            this.labelX1.Size = new System.Drawing.Size(100, 23);
+            this.labelX1.TabIndex = 20;
+            this.labelX1.Text = "نوع ملک";
+            // 
+            // comboBoxEx1
+            // 
+            this.comboBoxEx1.DisplayMember = "Text";
+            this.comboBoxEx1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.comboBoxEx1.FormattingEnabled = true;
+            this.comboBoxEx1.ItemHeight = 15;
+            this.comboBoxEx1.Location = new System.Drawing.Point(230, 9);
+            this.comboBoxEx1.Name = "comboBoxEx1";
+            this.comboBoxEx1.Size = new System.Drawing.Size(200, 21);
+            this.comboBoxEx1.TabIndex = 0;
+            // 
+            // labelX2
+            // 
+            this.labelX2.BackColor = System.Drawing.Color.Transparent;
+            this.labelX2.Location = new System.Drawing.Point(440, 38);
+            this.labelX2.Name = "labelX2";
+            this.labelX2.Size = new System.Drawing.Size(100, 23);
+            this.labelX2.TabIndex = 21;
+            this.labelX2.Text = "استان";
+            // 
+            // comboBoxEx2
+            // 
+            this.comboBoxEx2.DisplayMember = "Text";
+            this.comboBoxEx2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.comboBoxEx2.FormattingEnabled = true;
+            this.comboBoxEx2.ItemHeight = 15;
+            this.comboBoxEx2.Location = new System.Drawing.Point(230, 39);
+            this.comboBoxEx2.Name = "comboBoxEx2";
+            this.comboBoxEx2.Size = new System.Drawing.Size(200, 21);
+            this.comboBoxEx2.TabIndex = 1;
+            this.comboBoxEx2.SelectedIndexChanged += new System.EventHandler(this.comboBoxEx2_SelectedIndexChanged);
+            // 
+            // labelX3
+            // 
+            this.labelX3.BackColor = System.Drawing.Color.Transparent;
+            this.labelX3.Location = new System.Drawing.Point(440, 68);
+            this.labelX3.Name = "labelX3";
+            this.labelX3.Size = new System.Drawing.Size(100, 23);
+            this.labelX3.TabIndex = 22;
+            this.labelX3.Text = "شهر";
+            // 
+            // comboBoxEx3
+            // 
+            this.comboBoxEx3.DisplayMember = "Text";
+            this.comboBoxEx3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.comboBoxEx3.FormattingEnabled = true;
+            this.comboBoxEx3.ItemHeight = 15;
+            this.comboBoxEx3.Location = new System.Drawing.Point(230, 69);
+            this.comboBoxEx3.Name = "comboBoxEx3";
+            this.comboBoxEx3.Size = new System.Drawing.Size(200, 21);
+            this.comboBoxEx3.TabIndex = 2;
+            this.comboBoxEx3.SelectedIndexChanged += new System.EventHandler(this.comboBoxEx3_SelectedIndexChanged);
+            // 
+            // labelX4
+            // 
+            this.labelX4.BackColor = System.Drawing.Color.Transparent;
+            this.labelX4.Location = new System.Drawing.Point(440, 98);
+            this.labelX4.Name = "labelX4";
+            this.labelX4.Size = new System.Drawing.Size(100, 23);
+            this.labelX4.TabIndex = 23;
+            this.labelX4.Text = "محدوده";
+            // 
+            // comboBoxEx4
+            // 
+            this.comboBoxEx4.DisplayMember = "Text";
+            this.comboBoxEx4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.comboBoxEx4.FormattingEnabled = true;
+            this.comboBoxEx4.ItemHeight = 15;
+            this.comboBoxEx4.Location = new System.Drawing.Point(230, 99);
+            this.comboBoxEx4.Name = "comboBoxEx4";
+            this.comboBoxEx4.Size = new System.Drawing.Size(200, 21);
+            this.comboBoxEx4.TabIndex = 3;
+            // 
+            // labelX5
+            // 
+            this.labelX5.BackColor = System.Drawing.Color.Transparent;
+            this.labelX5.Location = new System.Drawing.Point(440, 128);
+            this.labelX5.Name = "labelX5";
+            this.labelX5.Size = new System.Drawing.Size(100, 23);
+            this.labelX5.TabIndex = 24;
+            this.labelX5.Text = "متراژ";
+            // 
+            // numericUpDown1
+            // 
+            this.numericUpDown1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.numericUpDown1.Location = new System.Drawing.Point(330, 129);
+            this.numericUpDown1.Maximum = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            this.numericUpDown1.Name = "numericUpDown1";
+            this.numericUpDown1.Size = new System.Drawing.Size(100, 21);
+            this.numericUpDown1.TabIndex = 4;
+            this.numericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // labelX6
+            // 
+            this.labelX6.BackColor = System.Drawing.Color.Transparent;
+            this.labelX6.Location = new System.Drawing.Point(440, 158);
+            this.labelX6.Name = "labelX6";
+            this.labelX6.Size = new System.Drawing.Size(100, 23);
+            this.labelX6.TabIndex = 25;
+            this.labelX6.Text = "تعداد خواب";
+            // 
+            // numericUpDown2
+            // 
+            this.numericUpDown2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.numericUpDown2.Location = new System.Drawing.Point(330, 159);
+            this.numericUpDown2.Maximum = new decimal(new int[] {
+            100,
+            0,
+            0,
+            0});
+            this.numericUpDown2.Name = "numericUpDown2";
+            this.numericUpDown2.Size = new System.Drawing.Size(100, 21);
+            this.numericUpDown2.TabIndex = 5;
+            this.numericUpDown2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // labelX7
+            // 
+            this.labelX7.BackColor = System.Drawing.Color.Transparent;
+            this.labelX7.Location = new System.Drawing.Point(440, 188);
+            this.labelX7.Name = "labelX7";
+            this.labelX7.Size = new System.Drawing.Size(100, 23);
+            this.labelX7.TabIndex = 26;
+            this.labelX7.Text = "نوع معامله";
+            // 
+            // comboBoxEx5
+            // 
+            this.comboBoxEx5.DisplayMember = "Text";
+            this.comboBoxEx5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.comboBoxEx5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxEx5.FormattingEnabled = true;
+            this.comboBoxEx5.ItemHeight = 15;
+            this.comboBoxEx5.Items.AddRange(new object[] {
+            "فروش",
+            "رهن و اجاره"});
+            this.comboBoxEx5.Location = new System.Drawing.Point(230, 189);
+            this.comboBoxEx5.Name = "comboBoxEx5";
+            this.comboBoxEx5.Size = new System.Drawing.Size(200, 21);
+            this.comboBoxEx5.TabIndex = 6;
+            this.comboBoxEx5.SelectedIndexChanged += new System.EventHandler(this.comboBoxEx5_SelectedIndexChanged);
+            // 
+            // labelX9
+            // 
+            this.labelX9.BackColor = System.Drawing.Color.Transparent;
+            this.labelX9.Location = new System.Drawing.Point(440, 218);
+            this.labelX9.Name = "labelX9";
+            this.labelX9.Size = new System.Drawing.Size(100, 23);
+            this.labelX9.TabIndex = 27;
+            this.labelX9.Text = "مبلغ فروش(ت)";
+            // 
+            // txtProNet1
+            // 
+            this.txtProNet1.AutoSprator = true;
+            this.txtProNet1.EnterToTab = true;
+            this.txtProNet1.EscToClose = false;
+            this.txtProNet1.FocusBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.txtProNet1.FocusFont = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtProNet1.FocusForeColor = System.Drawing.Color.Black;
+            this.txtProNet1.FocusTextSelect = true;
+            this.txtProNet1.Location = new System.Drawing.Point(230, 219);
+            this.txtProNet1.MaxLength = 15;
+            this.txtProNet1.MessageEmptyShowDialog = false;
+            this.txtProNet1.MessegeEmpty = "";
+            this.txtProNet1.MessegeEmptyInFormRight = true;
+            this.txtProNet1.MessegeEmptyShowInForm = false;
+            this.txtProNet1.Name = "txtProNet1";
+            this.txtProNet1.Size = new System.Drawing.Size(200, 21);
+            this.txtProNet1.TabIndex = 7;
+            this.txtProNet1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtProNet1.TypeAllChar = false;
+            this.txtProNet1.TypeDateShamsi = false;
+            this.txtProNet1.TypeEnglishOnly = false;
+            this.txtProNet1.TypeFarsiOnly = false;
+            this.txtProNet1.TypeNumricOnly = true;
+            this.txtProNet1.TypeOtherChar = "";
+            // 
+            // labelX10
+            // 
+            this.labelX10.BackColor = System.Drawing.Color.Transparent;
+            this.labelX10.Location = new System.Drawing.Point(440, 248);
+            this.labelX10.Name = "labelX10";
+            this.labelX10.Size = new System.Drawing.Size(100, 23);
+            this.labelX10.TabIndex = 28;
+            this.labelX10.Text = "مبلغ اجاره(ت)";
+            // 
+            // txtProNet2
+            // 
+            this.txtProNet2.AutoSprator = true;
+            this.txtProNet2.EnterToTab = true;
+            this.txtProNet2.EscToClose = false;
+            this.txtProNet2.Enabled = false;
+            this.txtProNet2.FocusBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.txtProNet2.FocusFont = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtProNet2.FocusForeColor = System.Drawing.Color.Black;
+            this.txtProNet2.FocusTextSelect = true;
+            this.txtProNet2.Location = new System.Drawing.Point(230, 249);
+            this.txtProNet2.MaxLength = 15;
+            this.txtProNet2.MessageEmptyShowDialog = false;
+            this.txtProNet2.MessegeEmpty = "";
+            this.txtProNet2.MessegeEmptyInFormRight = true;
+            this.txtProNet2.MessegeEmptyShowInForm = false;
+            this.txtProNet2.Name = "txtProNet2";
+            this.txtProNet2.Size = new System.Drawing.Size(200, 21);
+            this.txtProNet2.TabIndex = 8;
+            this.txtProNet2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtProNet2.TypeAllChar = false;
+            this.txtProNet2.TypeDateShamsi = false;
+            this.txtProNet2.TypeEnglishOnly = false;
+            this.txtProNet2.TypeFarsiOnly = false;
+            this.txtProNet2.TypeNumricOnly = true;
+            this.txtProNet2.TypeOtherChar = "";
+            // 
+            // labelX11
+            // 
+            this.labelX11.BackColor = System.Drawing.Color.Transparent;
+            this.labelX11.Location = new System.Drawing.Point(440, 278);
+            this.labelX11.Name = "labelX11";
+            this.labelX11.Size = new System.Drawing.Size(100, 23);
+            this.labelX11.TabIndex = 29;
+            this.labelX11.Text = "نام مالک";
+            // 
+            // textBoxX1
+            // 
+            this.textBoxX1.Border.Class = "TextBoxBorder";
+            this.textBoxX1.FocusHighlightEnabled = true;
+            this.textBoxX1.Location = new System.Drawing.Point(230, 279);
+            this.textBoxX1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.textBoxX1.Name = "textBoxX1";
+            this.textBoxX1.Size = new System.Drawing.Size(200, 21);
+            this.textBoxX1.TabIndex = 9;
+            // 
+            // labelX12
+            // 
+            this.labelX12.BackColor = System.Drawing.Color.Transparent;
+            this.labelX12.Location = new System.Drawing.Point(440, 308);
+            this.labelX12.Name = "labelX12";
+            this.labelX12.Size = new System.Drawing.Size(100, 23);
+            this.labelX12.TabIndex = 30;
+            this.labelX12.Text = "همراه مالک";
+            // 
+            // textBoxX2
+            // 
+            this.textBoxX2.Border.Class = "TextBoxBorder";
+            this.textBoxX2.FocusHighlightEnabled = true;
+            this.textBoxX2.Location = new System.Drawing.Point(230, 309);
+            this.textBoxX2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.textBoxX2.Name = "textBoxX2";
+            this.textBoxX2.Size = new System.Drawing.Size(200, 21);
+            this.textBoxX2.TabIndex = 10;
+            // 
+            // buttonX1
+            // 
+            this.buttonX1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.buttonX1.Location = new System.Drawing.Point(230, 344);
+            this.buttonX1.Name = "buttonX1";
+            this.buttonX1.Size = new System.Drawing.Size(140, 40);
+            this.buttonX1.TabIndex = 11;
+            this.buttonX1.Text = "ثبت ملک";
+            this.buttonX1.Click += new System.EventHandler(this.buttonX1_Click);
+            // 
+            // QuickAdd
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.groupPanel1);
+            this.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.Name = "QuickAdd";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Size = new System.Drawing.Size(566, 420);
+            this.Load += new System.EventHandler(this.QuickAdd_Load);
+            this.groupPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown2)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx1;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx2;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx3;
+        private DevComponents.DotNetBar.LabelX labelX4;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx4;
+        private DevComponents.DotNetBar.LabelX labelX5;
+        private System.Windows.Forms.NumericUpDown numericUpDown1;
+        private DevComponents.DotNetBar.LabelX labelX6;
+        private System.Windows.Forms.NumericUpDown numericUpDown2;
+        private DevComponents.DotNetBar.LabelX labelX7;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx5;
+        private DevComponents.DotNetBar.LabelX labelX9;
+        private TextBoxtest.TxtProNet txtProNet1;
+        private DevComponents.DotNetBar.LabelX labelX10;
+        private TextBoxtest.TxtProNet txtProNet2;
+        private DevComponents.DotNetBar.LabelX labelX11;
+        private DevComponents.DotNetBar.Controls.TextBoxX textBoxX1;
+        private DevComponents.DotNetBar.LabelX labelX12;
+        private DevComponents.DotNetBar.Controls.TextBoxX textBoxX2;
+        private DevComponents.DotNetBar.ButtonX buttonX1;
+    }
+}
