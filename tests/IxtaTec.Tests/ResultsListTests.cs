@@ -45,7 +45,7 @@ namespace IxtaTec.Tests
             MainClass mc = new MainClass();
             decimal malek = mc.InsertToMalek(owner, "0211234", mobile, "تهران");
             decimal melk = mc.InsertToMainmelk(malek.ToString(), type, "120", "متر", "100", "2", "تهران", "تهران", mahdude, "کوچه ۳", "A", "مدیر املاک", "False", "False", "False", "همه کاربران", "", "4", "2", "2", "مسکونی");
-            mc.InsertToMelkfor(melk, malek, forush, "0", "0", "6", "تک برگ", "", "0", "زیربنا", "0", rahn, ejare, "0", "0", "", "False", "3", "", "0", "0", "", "False", "", "False", "", "", "", "", "", "");
+            mc.InsertToMelkfor(melk, malek, forush, "0", "0", "6", "تک برگ", "", "0", "زیربنا", "0", rahn, ejare, "0", "0", "", "False", "3", "", "0", "0", "", "False", "", "False", "0", "0", "", "0", "", "");
             mc.InsertMelkMoshakhasat(melk, malek, "تخلیه", "5", "8", "0", "0", "شمالی", "سنگ", "سرامیک", "MDF", "3", "دارد", "دارد", "", "1", "", "False", "True", "True", "True", "False", "False", "توضیح", "-آسانسور", "", "10", "0", "6", "1", "True", "", "");
             mc.InsertToTabaghat(melk, malek, new List<Tabaghat_TBL> { new Tabaghat_TBL { Tabaghe = "1", Zirbana = "100", TedadKhab = "2" } });
             return melk;
