@@ -410,6 +410,7 @@ namespace IxtaTec
                 // Clears the caller-ID text every 20 ticks, so a shown call only stays visible
                 // until the next multiple of 20.
                 if (cntt % 20 == 0) { button4.Text = ""; }
+                CallerID();
                 // This is the 600-tick cycle. It collapses the reminder panel, re-reads all footer
                 // counts and resets cntt to 0. The increment at the end then makes cntt 1, so the
                 // 20- and 120-tick checks next fire at cntt 20 and 120 of the new cycle.

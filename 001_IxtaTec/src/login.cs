@@ -25,10 +25,17 @@ namespace IxtaTec
                 FarsiMessegeBox.Show("نام کاربری یا رمز عبور اشتباه است", "ورود", FMessegeBoxButtons.OK, FMessegeBoxIcons.Error);
                 return;
             }
-            vc.Utt = us.RetUserTBl(textBoxX1.Text);
+            Users_TBL user = us.RetUserTBl(textBoxX1.Text);
+            if (user.op1 != true)
+            {
+                FarsiMessegeBox.Show("این کاربر غیر فعال است", "ورود", FMessegeBoxButtons.OK, FMessegeBoxIcons.Error);
+                return;
+            }
+            vc.Utt = user;
             us.fillMelktype();
             us.fillGSMPORT();
             us.fillparameter();
+            vc.RetArrShamsiDate();
             us.addFileCnt();
             this.Hide();
             if (!us.Isactive() && us.GotoActivate())

@@ -10,7 +10,7 @@ namespace IxtaTec.Tests
 {
     /// <summary>
     /// Base of the tests: each test class gets a database of its own name on the SQL Server stand-in
-    /// (created fresh from Database/client.sql), message boxes answer without a window, and the
+    /// (created fresh from Database/client.sql) and the data files as shipped, message boxes answer without a window, and the
     /// working directory is the output folder, where the program's data files lie.
     /// </summary>
     public abstract class DbTest
@@ -23,6 +23,8 @@ namespace IxtaTec.Tests
             string port = Environment.GetEnvironmentVariable("IXTATEC_SQL_PORT") ?? "14330";
             Properties.Settings.Default.SOLRIREXAMLAKDBConnectionString2 =
                 "Data Source=127.0.0.1," + port + ";Initial Catalog=client_" + Run + GetType().Name + ";User ID=sa;Password=sa;Pooling=false";
+            // A fresh install: the run counter of the trial as shipped.
+            File.WriteAllText("PersianComboBox.dll", "0");
             FarsiMessegeBox.Answer = (text, caption) => System.Windows.Forms.DialogResult.Yes;
             FarsiMessegeBox.ClearShown();
         }

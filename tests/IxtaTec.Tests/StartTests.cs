@@ -63,7 +63,7 @@ namespace IxtaTec.Tests
         }
 
         [Fact]
-        public void Another_user_gets_the_manager_only_items_disabled()
+        public void Another_user_logs_in_only_while_active_and_gets_the_manager_only_items_disabled()
         {
             DataClasses1DataContext db = new DataClasses1DataContext();
             db.Users_TBLs.InsertOnSubmit(new Users_TBL
@@ -74,12 +74,24 @@ namespace IxtaTec.Tests
             });
             db.SubmitChanges();
 
+            new User_Class().activeUser("ali", false);
+            Assert.Null(LogIn("ali", "1"));
+            new User_Class().activeUser("ali", true);
             MDIParent1 main = LogIn("ali", "1");
             Assert.NotNull(main);
             Assert.False(Get<ButtonItem>(main, "buttonItem18").Enabled);
             Assert.False(Get<ButtonItem>(main, "buttonItem30").Enabled);
             Assert.True(Get<ButtonItem>(main, "buttonItem17").Enabled);
             main.Dispose();
+        }
+
+        [Fact]
+        public void After_fifteen_runs_of_the_trial_login_opens_the_activation_screen_instead()
+        {
+            System.IO.File.WriteAllText("PersianComboBox.dll", "15");
+            Assert.Null(LogIn(Manager, "1234"));
+            Assert.Single(Application.OpenForms.OfType<ActivationForm>());
+            Assert.Equal("16", System.IO.File.ReadAllText("PersianComboBox.dll"));
         }
 
         [Fact]

@@ -20,7 +20,9 @@ namespace IxtaTec.Class
         public void EDIT_TO_ENTEGHALSANAD(decimal codee, EnteghalSanad_TBL ent)
         {
             EnteghalSanad_TBL entt = bank.EnteghalSanad_TBLs.Single(T => T.id == codee);
-            entt = ent;
+            entt.dateS = ent.dateS; entt.date = ent.date; entt.CodeRahgiri = ent.CodeRahgiri; entt.shomaresand = ent.shomaresand;
+            entt.nameForushande = ent.nameForushande; entt.tel = ent.tel; entt.namekharidar = ent.namekharidar; entt.tel_kharidar = ent.tel_kharidar;
+            entt.sanad = ent.sanad; entt.typesanad = ent.typesanad; entt.tozihat = ent.tozihat;
             bank.SubmitChanges();
         }
         /// <summary>

@@ -84,7 +84,7 @@ namespace IxtaTec.hesab
 
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            if (FMessegeBox.FarsiMessegeBox.Show("آیا جهت حذف این استهلاک  کاملا مطمئن هستید ؟ ", "حذف", FMessegeBox.FMessegeBoxButtons.OKCancel, FMessegeBox.FMessegeBoxIcons.Question) == DialogResult.Yes)
+            if (FMessegeBox.FarsiMessegeBox.Show("آیا جهت حذف این استهلاک  کاملا مطمئن هستید ؟ ", "حذف", FMessegeBox.FMessegeBoxButtons.OKCancel, FMessegeBox.FMessegeBoxIcons.Question) == DialogResult.OK)
             {
                 var r = bank.Estehlaks.Where(t => t.code == n3).
   Single();

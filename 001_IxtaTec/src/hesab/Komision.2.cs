@@ -77,12 +77,12 @@ namespace IxtaTec.hesab
               
      for (int i = 0; i < dataGridViewX1.Rows.Count; i++)
      {
-         // Cells 5 to 7 of every row are summed. A null cell throws on ToString and a non-numeric
+         // Cells 5, 3 and 4 of every row are summed. A null cell throws on ToString and a non-numeric
          // one throws on Parse. Every shown caller except the catch block in
          // comboBoxEx4_SelectedIndexChanged wraps the call in try/catch.
          d1 +=decimal.Parse(dataGridViewX1.Rows[i].Cells[5].Value.ToString());
-         d2 += decimal.Parse(dataGridViewX1.Rows[i].Cells[6].Value.ToString());
-         d3 +=decimal.Parse(dataGridViewX1.Rows[i].Cells[7].Value.ToString());
+         d2 += decimal.Parse(dataGridViewX1.Rows[i].Cells[3].Value.ToString());
+         d3 +=decimal.Parse(dataGridViewX1.Rows[i].Cells[4].Value.ToString());
      }
 
      labelX20.Text = d1.ToString();
@@ -98,8 +98,8 @@ namespace IxtaTec.hesab
      for (int i = 0; i < dataGridViewX2.Rows.Count; i++)
      {
          d1 += decimal.Parse(dataGridViewX2.Rows[i].Cells[5].Value.ToString());
-         d2 += decimal.Parse(dataGridViewX2.Rows[i].Cells[6].Value.ToString());
-         d3 += decimal.Parse(dataGridViewX2.Rows[i].Cells[7].Value.ToString());
+         d2 += decimal.Parse(dataGridViewX2.Rows[i].Cells[3].Value.ToString());
+         d3 += decimal.Parse(dataGridViewX2.Rows[i].Cells[4].Value.ToString());
      }
 
      labelX36.Text = d1.ToString();
@@ -215,9 +215,9 @@ namespace IxtaTec.hesab
             T1_mablagh.Text = q.T1_mablagh.ToString();
             T1_maliat.Text = q.T1_maliat.ToString();
             T1_melicode.Text = q.T1_melicode;
-            // Any payment value other than "نقدی" selects the second radio button, and so does
+            // Any payment value other than "نقد" selects the second radio button, and so does
             // null.
-            if (q.T1_naghd == "نقدی") T1_naghd1.Checked = true; else T1_naghd2.Checked = true;
+            if (q.T1_naghd == "نقد") T1_naghd1.Checked = true; else T1_naghd2.Checked = true;
             T1_name.Text = q.T1_name;
             // The comparison with true also treats a null flag as unchecked.
             if (q.T1_sharik == true) T1_sharik.Checked = true; else T1_sharik.Checked = false;
@@ -237,7 +237,7 @@ namespace IxtaTec.hesab
             T2_mablagh.Text = q.T2_mablagh.ToString();
             T2_maliat.Text = q.T2_maliat.ToString();
             T2_melicode.Text = q.T2_melicode;
-            if (q.T2_naghd == "نقدی") T2_naghd1.Checked = true; else T2_naghd2.Checked = true;
+            if (q.T2_naghd == "نقد") T2_naghd1.Checked = true; else T2_naghd2.Checked = true;
             T2_name.Text = q.T2_name;
             if (q.T2_sharik == true) T2_sharik.Checked = true; else T2_sharik.Checked = false;
             T2_shsh.Text = q.T2_shsh;

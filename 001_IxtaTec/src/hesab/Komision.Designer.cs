@@ -2339,7 +2339,7 @@ namespace IxtaTec.hesab
             this.labelX22.Name = "labelX22";
             this.labelX22.Size = new System.Drawing.Size(85, 23);
             this.labelX22.TabIndex = 3;
-            this.labelX22.Text = "جمع طرف اول :";
+            this.labelX22.Text = "جمع مبلغ 1 :";
             this.labelX22.TextAlignment = System.Drawing.StringAlignment.Far;
             // 
             // labelX23
@@ -2369,7 +2369,7 @@ namespace IxtaTec.hesab
             this.labelX25.Name = "labelX25";
             this.labelX25.Size = new System.Drawing.Size(85, 23);
             this.labelX25.TabIndex = 6;
-            this.labelX25.Text = "جمع طرف دوم :";
+            this.labelX25.Text = "جمع مبلغ 2 :";
             this.labelX25.TextAlignment = System.Drawing.StringAlignment.Far;
             // 
             // labelX26
@@ -2449,7 +2449,7 @@ namespace IxtaTec.hesab
             this.labelX32.Name = "labelX32";
             this.labelX32.Size = new System.Drawing.Size(85, 23);
             this.labelX32.TabIndex = 3;
-            this.labelX32.Text = "جمع طرف اول :";
+            this.labelX32.Text = "جمع مبلغ 1 :";
             this.labelX32.TextAlignment = System.Drawing.StringAlignment.Far;
             // 
             // labelX33
@@ -2479,7 +2479,7 @@ namespace IxtaTec.hesab
             this.labelX29.Name = "labelX29";
             this.labelX29.Size = new System.Drawing.Size(85, 23);
             this.labelX29.TabIndex = 6;
-            this.labelX29.Text = "جمع طرف دوم :";
+            this.labelX29.Text = "جمع مبلغ 2 :";
             this.labelX29.TextAlignment = System.Drawing.StringAlignment.Far;
             // 
             // labelX30

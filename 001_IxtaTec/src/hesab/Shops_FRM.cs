@@ -1301,10 +1301,10 @@ namespace IxtaTec.hesab
         {
             Shop entity = this.bank.Shops.Single<Shop>(T => T.code == this.n1);
             this.address.Text = entity.address;
+            this.Code_O.Text = entity.Code_O.ToString();
             this.City.Text = entity.City;
             this.Code_C.Text = entity.Code_C.ToString();
             this.Code_e.Text = entity.code_e;
-            this.Code_O.Text = entity.Code_O.ToString();
             this.family.Text = entity.family;
             this.hh.Text = entity.HH;
             this.meli_code.Text = entity.Meli_code;
