@@ -74,6 +74,9 @@ namespace IxtaTec
             expandablePanel1.TitleText = " نام کاربری ':  " + vc.Utt._UserID + "'";
             // The cheque SMS is sent only when RetIsCheckToday reports at least one item.
             if (li.RetIsCheckToday() > 0) checkSMS();
+            // Rent-due texts (once a day), then the texts queued for the modem.
+            aw.sendSarresidSMS(li.Shamsi_Date());
+            new GSMClass().SENDGSM();
         }
         private void checkSMS()
         {

@@ -538,6 +538,8 @@ namespace IxtaTec
                 labelX42.Text = vc.Shamsi_Date();
                 labelX43.Text = "نام کاربر :" + vc.Utt._UserID;
                 lo.Timeout();
+                aw.AutoSetbygani();
+                pictureBox1.Image = aw.RetBK();
             }
             catch
             {

@@ -85,7 +85,9 @@ namespace IxtaTec.Tests
     /// <summary>The property results list (SearchFRM) and the property edit form (EditFile).</summary>
     public class ResultsListTests : DbTest
     {
-        readonly Var_Class vc = Screen.Login();
+        readonly Var_Class vc;
+
+        public ResultsListTests() { vc = Screen.Login(); }
 
         /// <summary>Opens the list as the main window does, in the given vc.searchItem[0] mode.</summary>
         SearchFRM Open(string mode)
@@ -269,7 +271,9 @@ namespace IxtaTec.Tests
     /// <summary>The auto-match form (AutoEqualFRM): matching applicants counted per listing.</summary>
     public class AutoMatchTests : DbTest
     {
-        readonly Var_Class vc = Screen.Login();
+        readonly Var_Class vc;
+
+        public AutoMatchTests() { vc = Screen.Login(); }
 
         [Fact]
         public void Counts_an_applicant_whose_wishes_match_and_not_one_whose_do_not()

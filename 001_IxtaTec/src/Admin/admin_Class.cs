@@ -18,8 +18,9 @@ namespace IxtaTec.Admin
             // column does not sort chronologically as a string.
             s.datetime = Shamsi_Date() + " | " + DateTime.Now.Hour + ":" + DateTime.Now.Minute;
             s.number = number;
-            // Send starts false on every row; nothing in this class sets it true.
-            s.Send = false;
+            // Send is true when the web service took the text; with a modem port set the row is
+            // queued (false) until GSMClass.SENDGSM sends it.
+            s.Send = String.IsNullOrEmpty(vc.GSMPORT);
             s.Subject = subject;
             s.text = message;
             s.UserID = Uid;
@@ -436,9 +437,9 @@ namespace IxtaTec.Admin
                 {
                     mc.AddLog("ارسال پیامک با متن " + message + " به شماره " + tel);
 
-                    // The web service is called only when vc.GSMPORT is empty; otherwise nothing
-                    // is sent here, yet the message is still written to history below and true is
-                    // returned.
+                    // The web service is called only when vc.GSMPORT is empty; otherwise the message
+                    // is queued in the history below, and the main window's timer sends it through
+                    // the modem (GSMClass.SENDGSM).
                     if (String.IsNullOrEmpty(vc.GSMPORT))
                     {
                         IxtaTec.ir.solrirexsmsserver.sms1.SMSwsdl obj = new ir.solrirexsmsserver.sms1.SMSwsdl();

@@ -31,10 +31,9 @@ namespace IxtaTec.Class
             try
             {
                 var item = new List<decimal>();
-                // A strict "<" on today's date means a record due today is archived only from
-                // tomorrow.
+                // "<=" on today's date: a record is archived on its day, not before.
                 var Lst = from T in bank.AutoByganis
-                          where (T.dateB < DateTime.Now.Date  && T.type == "MELK" &&  T.Isbaygani6 == false)
+                          where (T.dateB <= DateTime.Now.Date  && T.type == "MELK" &&  T.Isbaygani6 == false)
                           select T;
                 // The ids are copied into a list before any updates, so the query's reader is
                 // closed before Single and SubmitChanges run more commands on the same connection.
@@ -56,7 +55,7 @@ namespace IxtaTec.Class
                 // Customer rows keep their customer code in melkid and are told apart only by
                 // type.
                 var Lst2 = from T in bank.AutoByganis
-                           where (T.dateB < DateTime.Now.Date  && T.type == "MOT" && T.Isbaygani6 == false)
+                           where (T.dateB <= DateTime.Now.Date  && T.type == "MOT" && T.Isbaygani6 == false)
                            select T;
                 foreach(var v in Lst2)
                 {
@@ -100,7 +99,7 @@ namespace IxtaTec.Class
             // The message templates live in the SMS_TBLs row with code 1. Single throws if that
             // row is missing.
             var sms = bank.SMS_TBLs.Single(T => T.code == 1);
-            foreach (var v in Lst)
+            foreach (var v in Lst.ToList())
             {
                 var u = bank.Users_TBLs.Single(T => T._UserID == v._UserId);
                 if (v.type == "وصول")
@@ -136,7 +135,7 @@ namespace IxtaTec.Class
                 }
                 if (v.type == "پیگیری")
                 {
-                    if (vc.Utt.mobile != "")
+                    if (u.mobile != "")
                     {
                         ac.SendSms(u.mobile, "با سلام ، پیگیری چک " + Environment.NewLine + "به نام شخص :" + v.name + Environment.NewLine + "مبلغ:" + v.mablagh + Environment.NewLine + "بانک :" + v.bankNmae, "check");
 
@@ -157,7 +156,7 @@ namespace IxtaTec.Class
                       where T.yadavariDate == DateTime.Now.Date.AddDays(day) && T._UserId == vc.Utt._UserID && T.smssend == false
                       select T;
             var sms = bank.SMS_TBLs.Single(T => T.code == 1);
-            foreach (var v in Lst)
+            foreach (var v in Lst.ToList())
             {
                 var u = bank.Users_TBLs.Single(T => T._UserID == v._UserId);
                 if (v.type == "وصول")
@@ -189,7 +188,7 @@ namespace IxtaTec.Class
                 }
                 if (v.type == "پیگیری")
                 {
-                    if (vc.Utt.mobile != "")
+                    if (u.mobile != "")
                     {
                         ac.SendSms(u.mobile, "با سلام ، پیگیری چک در تاربخ  " + v.yadavariDateS +  Environment.NewLine + "به نام شخص :" + v.name + Environment.NewLine + "مبلغ:" + v.mablagh + Environment.NewLine + "بانک :" + v.bankNmae, "check");
 
@@ -207,6 +206,9 @@ namespace IxtaTec.Class
         /// </summary>
         public void sendSarresidSMS(string date)
         {
+            // Once a day: the main window calls this on every footer refresh, and the rent rows
+            // have no sent flag, so a day whose rent texts are already in the history is skipped.
+            if (bank.smsSENDEDs.Any(T => T.Subject == "sarresid" && T.datetime.StartsWith(date))) return;
             var Lst = from T in bank.SarResidEjare_TBLs where T.YadavariDateS.Substring(5, 5) == date.Substring(5, 5) select T;
             var Sms = bank.SMS_TBLs.Single(T => T.code == 1);
             foreach (var v in Lst)
@@ -239,10 +241,11 @@ namespace IxtaTec.Class
             {
                 if (v.tel != "")
                 {
-                    ac.SendSms(v.tel, Sms.birthdayText, "tavalod");
+                    v.Sended = ac.SendSms(v.tel, Sms.birthdayText, "tavalod");
                     count++;
                 }
             }
+            bank.SubmitChanges();
             return count;
         }
 
@@ -261,11 +264,8 @@ namespace IxtaTec.Class
         }
         public Image ByteArrayToImage(byte[] byteArrayIn)
         {
-            using (MemoryStream ms = new MemoryStream(byteArrayIn))
-            {
-                Image returnImage = Image.FromStream(ms);
-                return returnImage;
-            }
+            // The stream stays open: the image reads from it for as long as it lives.
+            return Image.FromStream(new MemoryStream(byteArrayIn));
         }
         void SetTrueSendSMSCheck(decimal cod)
         {
