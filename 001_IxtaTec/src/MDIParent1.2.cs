@@ -74,8 +74,7 @@ namespace IxtaTec
             expandablePanel1.TitleText = " نام کاربری ':  " + vc.Utt._UserID + "'";
             // The cheque SMS is sent only when RetIsCheckToday reports at least one item.
             if (li.RetIsCheckToday() > 0) checkSMS();
-            // Rent-due texts (once a day), then the texts queued for the modem.
-            aw.sendSarresidSMS(li.Shamsi_Date());
+            // The texts queued for the modem.
             new GSMClass().SENDGSM();
         }
         private void checkSMS()

@@ -539,6 +539,7 @@ namespace IxtaTec
                 labelX43.Text = "نام کاربر :" + vc.Utt._UserID;
                 lo.Timeout();
                 aw.AutoSetbygani();
+                aw.sendSarresidSMS(vc.Shamsi_Date());
                 pictureBox1.Image = aw.RetBK();
             }
             catch

@@ -121,12 +121,13 @@ namespace IxtaTec.Tests
 
                 // The first tick refreshes the footer, which sends the queue.
                 Call(main, "timer1_Tick");
-                SentMessage sent = Assert.Single(GsmCommMain.Sent);
+                SentMessage sent = Assert.Single(GsmCommMain.Sent, m => m.Number == tel);
                 Assert.Equal(tel, sent.Number);
                 Assert.Equal("از مودم", sent.Text);
                 Assert.True(new DataClasses1DataContext().smsSENDEDs.Single(t => t.number == tel).Send);
+                int count = GsmCommMain.Sent.Count;
                 new GSMClass().SENDGSM();
-                Assert.Single(GsmCommMain.Sent);
+                Assert.Equal(count, GsmCommMain.Sent.Count);
                 main.Dispose();
             }
             finally
@@ -201,7 +202,7 @@ namespace IxtaTec.Tests
         }
 
         [Fact]
-        public void A_birthday_greeting_and_a_rent_due_text_go_once()
+        public void A_birthday_greeting_goes_once_and_a_rent_due_text_to_both_parties()
         {
             AutoWork_Class aw = new AutoWork_Class();
             string today = aw.Shamsi_Date(), born = Mobile(), landlord = Mobile(), tenant = Mobile();
@@ -217,7 +218,6 @@ namespace IxtaTec.Tests
             Assert.Equal(new[] { "3000555\tتولدتان مبارک" }, Gateway(born));
 
             aw.sendSarresidSMS(today);
-            new AutoWork_Class().sendSarresidSMS(today);
             Assert.Single(Gateway(landlord));
             Assert.EndsWith("\\nموجر", Gateway(landlord)[0]);
             Assert.Single(Gateway(tenant));

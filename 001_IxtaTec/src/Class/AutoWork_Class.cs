@@ -206,9 +206,6 @@ namespace IxtaTec.Class
         /// </summary>
         public void sendSarresidSMS(string date)
         {
-            // Once a day: the main window calls this on every footer refresh, and the rent rows
-            // have no sent flag, so a day whose rent texts are already in the history is skipped.
-            if (bank.smsSENDEDs.Any(T => T.Subject == "sarresid" && T.datetime.StartsWith(date))) return;
             var Lst = from T in bank.SarResidEjare_TBLs where T.YadavariDateS.Substring(5, 5) == date.Substring(5, 5) select T;
             var Sms = bank.SMS_TBLs.Single(T => T.code == 1);
             foreach (var v in Lst)
