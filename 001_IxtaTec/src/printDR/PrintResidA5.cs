@@ -1,13 +1,65 @@
+using Microsoft.Reporting.WinForms;
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using IxtaTec.Class;
 
 namespace IxtaTec.printDR
 {
-    public class PrintResidA5 : Form
+    /// <summary>
+    /// چاپ روی برگه A5: the listings SearchFRM has just written to ResidPrint
+    /// (Search_Class.FillPrintPro with district and street, FillPrintProA5M with the district
+    /// only), one report row each in code order, with the owner's name and phones.
+    /// </summary>
+    public partial class PrintResidA5 : Form
     {
+        DataClasses1DataContext bank = new DataClasses1DataContext();
+        Var_Class vc = new Var_Class();
+
         public PrintResidA5()
         {
-            this.Text = "چاپ روی برگه A5";
-            this.RightToLeft = RightToLeft.Yes;
+            InitializeComponent();
+        }
+
+        private void PrintResidA5_Load(object sender, EventArgs e)
+        {
+            List<ResidPrint> rows = (from T in bank.ResidPrints orderby T.code select T).ToList();
+            reportViewer1.LocalReport.SetParameters(new ReportParameter[]
+            {
+                new ReportParameter("amlakname", vc.stat[3]),
+                new ReportParameter("date", vc.Shamsi_Date()),
+                ReportRows.Column("code", rows, T => T.code.ToString()),
+                ReportRows.Column("malekname", rows, T => T.malekname),
+                ReportRows.Column("telephone", rows, T => T.telephone),
+                ReportRows.Column("mobile", rows, T => T.mobile),
+                ReportRows.Column("masahat", rows, T => T.masahat),
+                ReportRows.Column("zirbana", rows, T => T.zirbana),
+                ReportRows.Column("tedadkhab", rows, T => T.tedadkhab),
+                ReportRows.Column("adresss", rows, T => T.adresss),
+                ReportRows.Column("moshavername", rows, T => T.moshavername),
+                ReportRows.Column("forush", rows, T => T.forush),
+                ReportRows.Column("rahn", rows, T => T.rahn),
+                ReportRows.Column("ejare", rows, T => T.ejare)
+            });
+            reportViewer1.RefreshReport();
+            reportViewer1.SetDisplayMode(DisplayMode.PrintLayout);
+        }
+
+        private void buttonX1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                reportViewer1.PrintDialog();
+            }
+            catch
+            {
+            }
+        }
+
+        private void buttonX2_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }
