@@ -797,6 +797,7 @@ namespace IxtaTec
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Properties.Settings.Default.TimeSourceUrl);
             WebResponse response = request.GetResponse();
             string todaysDates = response.Headers["date"];
+            response.Close();
 
 
 

@@ -50,7 +50,7 @@ namespace IxtaTec
                     WebClient webClient = new WebClient();
                     Stream strm = webClient.OpenRead(Properties.Settings.Default.ServerAddressUrl);
                     StreamReader sr = new StreamReader(strm);
-                    string str = sr.ReadToEnd();
+                    string str = sr.ReadToEnd(); sr.Close();
                     straddress1 = str.Split(new char[] { '|' });
                     WebsiteWork.DataClassesDataContext db = new WebsiteWork.DataClassesDataContext(@"Server=" + straddress1[0] + ";Database=" + straddress1[1] + ";Uid=" + straddress1[2] + ";Password=" + straddress1[3] + ";Connection Timeout=10");
                     AmlaK_Setting amlak = basecT.AmlaK_Settings.Single(T => T.Code == 1);

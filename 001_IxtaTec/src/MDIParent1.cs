@@ -252,8 +252,8 @@ namespace IxtaTec
 
         /// <summary>
         /// InternetGetConnectedState reports whether a network connection is configured. It does
-        /// not check whether any host answers. The catch covers a failed native call, which returns
-        /// false here.
+        /// not check whether any host answers. Where wininet.dll is not there (Mono), the catch asks
+        /// the same of the network interfaces.
         /// </summary>
         private bool IsConnectedToInternet()
         {
@@ -264,7 +264,7 @@ namespace IxtaTec
             }
             catch
             {
-                return false;
+                return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
             }
         }
 

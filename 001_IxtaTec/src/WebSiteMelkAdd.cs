@@ -331,6 +331,105 @@ namespace IxtaTec
             dataGridViewX1.Columns[12].HeaderText = "تاریخ ثبت";
         }
 
+        WebsiteWork.DataClassesDataContext WebsiteDB()
+        {
+            wt = wc.retWebSiteConnect();
+            return new WebsiteWork.DataClassesDataContext("Server=" + wt.server + ";Database=" + wt.databasename + ";Uid=" + wt.username + ";Password=" + wt.password + ";Connection Timeout=230");
+        }
+
+        /// <summary>
+        /// The listings left on the website for the office: the ids in MainMelk_TBLW, with their
+        /// details from the website's Melk_TBL, in the column order fillHeaderText names.
+        /// </summary>
+        private void Fillgrid()
+        {
+            try
+            {
+                WebsiteWork.DataClassesDataContext dd = WebsiteDB();
+                dataGridViewX1.DataSource = (from w in dd.MainMelk_TBLWs
+                                             join m in dd.Melk_TBLs on w._MelkID equals m.MelkID
+                                             orderby m.MelkID descending
+                                             select new
+                                             {
+                                                 m.MelkID, m.FMantaghe, m.noeMelk, m.Masahat, m.zirBana, m.tedadKhab, m.mahdude,
+                                                 m.tedadKolVahedha, m.MablaghForush, m.Mablaghrahn, m.MablaghEjare, m.Date
+                                             }).ToList();
+                fillHeaderText();
+            }
+            catch (Exception r)
+            {
+                FarsiMessegeBox.Show(r.Message + Environment.NewLine + "اطلاعات سرور وارد نشده یا اطلاعات اشتباه است");
+            }
+            panelEx2.Visible = false;
+        }
+
+        static string Num(string s)
+        {
+            return string.IsNullOrWhiteSpace(s) ? "0" : s.Replace(",", "").Trim();
+        }
+
+        /// <summary>
+        /// Shows the clicked listing in the labels that the insert (حذف) and print menus read.
+        /// </summary>
+        private void dataGridViewX1_Click(object sender, EventArgs e)
+        {
+            decimal id;
+            if (dataGridViewX1.CurrentRow == null || !decimal.TryParse(Convert.ToString(dataGridViewX1.CurrentRow.Cells[1].Value), out id))
+                return;
+            try
+            {
+                WebsiteWork.Melk_TBL m = WebsiteDB().Melk_TBLs.Single(T => T.MelkID == id);
+                n1 = id;
+                labelX92.Text = m.malekName;
+                labelX94.Text = m.tel;
+                labelX95.Text = m.Mobile;
+                kk.Text = "";
+                labelX8.Text = m.noeMelk;
+                labelX7.Text = m.Masahat;
+                labelX4.Text = m.zirBana;
+                labelX3.Text = m.tedadKolVahedha;
+                labelX22.Text = m.Ostan;
+                labelX21.Text = m.City;
+                labelX20.Text = m.mahdude;
+                labelX23.Text = m.Address;
+                labelX28.Text = id.ToString();
+                labelX150.Text = m.tedadKhab;
+                labelX141.Text = m.TkolTabaghat;
+                labelX140.Text = m.TvahedDarTabaghe;
+                labelX64.Text = Num(m.MablaghForush);
+                labelX63.Text = Num(m.mablaghvam);
+                labelX60.Text = "0";
+                labelX72.Text = m.arzGozar;
+                labelX70.Text = m.GheymatMetri;
+                labelX65.Text = Num(m.Mablaghrahn);
+                labelX66.Text = Num(m.MablaghEjare);
+                labelX81.Text = Num(m.MablaghPishforush);
+                labelX82.Text = Num(m.MablaghPishPardakht);
+                labelX74.Text = m.Moaveze;
+                labelX138.Text = m.Mosharekat == "True" ? "دارد" : "";
+                labelX121.Text = m.VaziatSokunat;
+                labelX122.Text = Num(m.senBana);
+                labelX125.Text = m.metrajTejaari;
+                labelX126.Text = m.Jahat;
+                labelX31.Text = m.Jahat;
+                labelX127.Text = m.Nama;
+                labelX128.Text = m.kafpush;
+                labelX129.Text = m.serviseKitchen;
+                labelX130.Text = m.ertrfaeSaghf;
+                labelX144.Text = m.MetrajBar;
+                labelX119.Text = m.Emkanat;
+                labelX120.Text = m.Tozihat;
+                checkBoxX6.Checked = m.anbar == "True";
+                checkBoxX7.Checked = m.Parking == "True";
+                checkBoxX8.Checked = m.vorudiMostaghel == "True";
+                checkBoxX9.Checked = m.hayat == "True";
+            }
+            catch (Exception r)
+            {
+                FarsiMessegeBox.Show(r.Message + Environment.NewLine + "اطلاعات سرور وارد نشده یا اطلاعات اشتباه است");
+            }
+        }
+
         private void dataGridViewX1_MouseClick(object sender, MouseEventArgs e)
         {
             try

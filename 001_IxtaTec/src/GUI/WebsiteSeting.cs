@@ -38,7 +38,7 @@ namespace IxtaTec.GUI
                 WebClient c = new WebClient();
                 Stream a = c.OpenRead(Properties.Settings.Default.ServerAddressUrl2);
                 StreamReader sr = new StreamReader(a);
-                string rstything = sr.ReadToEnd();
+                string rstything = sr.ReadToEnd(); sr.Close();
                 string[] tot = rstything.Split('|');
                 maskedTextBox1.Text = tot[0];
                 textBoxX1.Text = tot[1];
@@ -578,7 +578,7 @@ namespace IxtaTec.GUI
             HttpWebRequest lxRequest = (HttpWebRequest)WebRequest.Create(Properties.Settings.Default.TimeSourceUrl);
             WebResponse lxResponse = lxRequest.GetResponse();
 
-            string sDate = lxResponse.Headers["date"];
+            string sDate = lxResponse.Headers["date"]; lxResponse.Close();
             DateTime nistTime = DateTime.ParseExact(sDate, "ddd, dd MMM yyyy HH:mm:ss 'GMT'", System.Globalization.DateTimeFormatInfo.InvariantInfo, System.Globalization.DateTimeStyles.AssumeUniversal);
             return nistTime;
         }
@@ -773,7 +773,7 @@ namespace IxtaTec.GUI
                         itZ.DateM = item.DateM;
                         itZ.bygani = "False";
                         bank.Costomer_TBLs.InsertOnSubmit(itZ);
-                        c.SubmitChanges();
+                        bank.SubmitChanges();
                         progressBarX1.Value++;
                     }
                     if (q != 0)
