@@ -1,13 +1,25 @@
 // Stand-in for Microsoft.Reporting.WinForms (the RDLC ReportViewer; not served by any registry for
-// net48). There is no report renderer: the viewer shows the report's resource name and each
-// parameter handed to it as "name = value" lines, and PrintDialog prints those lines. Tests read
-// LocalReport.GetParameters() and ReportViewer.Printed, and answer PrintDialog through PrintAnswer.
+// net48). There is no report renderer: the viewer shows the report's resource name, each parameter
+// handed to it as a "name = value" line and each row of each data source as a line of its field
+// values, and PrintDialog prints those lines. As the real one, it reads the report definition (the
+// RDLC named by ReportEmbeddedResource, from the loaded assembly that embeds it, or the file at
+// ReportPath): SetParameters throws LocalProcessingException when there is none or when a parameter
+// is not declared in it, and RefreshReport does not throw but shows such an error, or a data set of
+// the report that was handed no data source, in the viewer (LastError). Tests read LocalReport.GetParameters(),
+// LocalReport.DataSources and ReportViewer.Printed, and answer PrintDialog through PrintAnswer.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 
 namespace Microsoft.Reporting.WinForms
 {
@@ -50,6 +62,37 @@ namespace Microsoft.Reporting.WinForms
         }
     }
 
+    /// <summary>The error the real viewer raises while processing a local report.</summary>
+    public class LocalProcessingException : Exception
+    {
+        public LocalProcessingException(string message) : base(message) { }
+    }
+
+    /// <summary>A named set of rows for the report's data set of that name: an IEnumerable of objects
+    /// (their properties are the fields) or a DataTable.</summary>
+    public class ReportDataSource
+    {
+        public ReportDataSource() { }
+
+        public ReportDataSource(string name, object value)
+        {
+            Name = name;
+            Value = value;
+        }
+
+        public string Name { get; set; }
+        public object Value { get; set; }
+    }
+
+    public sealed class ReportDataSourceCollection : Collection<ReportDataSource>
+    {
+        /// <summary>The data source of that name, or null.</summary>
+        public ReportDataSource this[string name]
+        {
+            get { return this.FirstOrDefault(d => d.Name == name); }
+        }
+    }
+
     public class LocalReport
     {
         private readonly List<ReportParameter> parameters = new List<ReportParameter>();
@@ -61,10 +104,36 @@ namespace Microsoft.Reporting.WinForms
         public string DisplayName { get; set; }
         public bool EnableExternalImages { get; set; }
         public bool EnableHyperlinks { get; set; }
+        public ReportDataSourceCollection DataSources { get; } = new ReportDataSourceCollection();
 
-        /// <summary>Stores the parameters; a parameter with a name already set replaces it.</summary>
+        /// <summary>The report definition, or LocalProcessingException when it is not there.</summary>
+        internal XElement Definition()
+        {
+            Stream s = null;
+            if (!string.IsNullOrEmpty(ReportEmbeddedResource))
+                s = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+                    .Select(a => a.GetManifestResourceStream(ReportEmbeddedResource)).FirstOrDefault(x => x != null);
+            else if (!string.IsNullOrEmpty(ReportPath) && File.Exists(ReportPath))
+                s = File.OpenRead(ReportPath);
+            if (s == null)
+                throw new LocalProcessingException("The report definition for report '" + (ReportEmbeddedResource ?? ReportPath ?? DisplayName) + "' has not been specified");
+            using (s)
+                return XElement.Load(s);
+        }
+
+        static IEnumerable<string> Names(XElement rdlc, string element)
+        {
+            return rdlc.Descendants(rdlc.Name.Namespace + element).Select(e => (string)e.Attribute("Name"));
+        }
+
+        /// <summary>Stores the parameters, after checking that the report declares each of them; a
+        /// parameter with a name already set replaces it.</summary>
         public void SetParameters(IEnumerable<ReportParameter> parameters)
         {
+            List<string> declared = Names(Definition(), "ReportParameter").ToList();
+            ReportParameter undeclared = parameters.FirstOrDefault(p => !declared.Contains(p.Name));
+            if (undeclared != null)
+                throw new LocalProcessingException("An attempt was made to set a report parameter '" + undeclared.Name + "' that is not defined in this report.");
             foreach (ReportParameter p in parameters)
             {
                 int i = this.parameters.FindIndex(x => x.Name == p.Name);
@@ -94,14 +163,51 @@ namespace Microsoft.Reporting.WinForms
             return p == null ? null : string.Join(", ", p.Values.ToArray());
         }
 
-        /// <summary>The text the viewer shows: the report name, then one "name = value" line per parameter.</summary>
+        /// <summary>Checks what the real viewer checks before it renders: the report definition is
+        /// there and each of its data sets was handed a data source.</summary>
+        internal void Check()
+        {
+            XElement rdlc = Definition();
+            XNamespace ns = rdlc.Name.Namespace;
+            fields = rdlc.Descendants(ns + "DataSet").ToDictionary(d => (string)d.Attribute("Name"),
+                d => d.Descendants(ns + "DataField").Select(f => f.Value).ToList());
+            string missing = fields.Keys.FirstOrDefault(n => DataSources[n] == null);
+            if (missing != null)
+                throw new LocalProcessingException("A data source instance has not been supplied for the data source '" + missing + "'.");
+        }
+
+        // The fields of each data set of the report, read on RefreshReport.
+        private Dictionary<string, List<string>> fields = new Dictionary<string, List<string>>();
+
+        /// <summary>The text the viewer shows: the report name, one "name = value" line per parameter,
+        /// then per data source its name and one line per row, the row's values of the fields the report
+        /// declares for it (all its values before a refresh) joined with " | ".</summary>
         public string RenderText()
         {
             var sb = new StringBuilder();
             sb.AppendLine(ReportEmbeddedResource ?? ReportPath ?? "");
             foreach (ReportParameter p in parameters)
                 sb.AppendLine(p.ToString());
+            foreach (ReportDataSource d in DataSources)
+            {
+                sb.AppendLine(d.Name + ":");
+                IEnumerable rows = d.Value is DataTable t ? t.Rows : d.Value as IEnumerable;
+                fields.TryGetValue(d.Name ?? "", out List<string> names);
+                foreach (object row in rows ?? new object[0])
+                    sb.AppendLine(string.Join(" | ", Values(row, names).ToArray()));
+            }
             return sb.ToString();
+        }
+
+        static IEnumerable<string> Values(object row, List<string> names)
+        {
+            if (row is DataRow r)
+                return names == null ? r.ItemArray.Select(v => Convert.ToString(v))
+                    : names.Select(n => r.Table.Columns.Contains(n) ? Convert.ToString(r[n]) : "");
+            List<PropertyInfo> all = row.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.GetIndexParameters().Length == 0 && (p.PropertyType.IsValueType || p.PropertyType == typeof(string))).ToList();
+            IEnumerable<PropertyInfo> shown = names == null ? all : names.Select(n => all.Find(p => p.Name == n));
+            return shown.Select(p => p == null ? "" : Convert.ToString(p.GetValue(row, null)));
         }
     }
 
@@ -133,7 +239,7 @@ namespace Microsoft.Reporting.WinForms
         public int RefreshCount { get; private set; }
         public bool ShowToolBar { get; set; } = true;
 
-        /// <summary>The message of the last failed print, shown at the bottom of the viewer; null after a good print.</summary>
+        /// <summary>The message of the last failed refresh or print, shown at the bottom of the viewer; null after a good one.</summary>
         public string LastError { get; private set; }
 
         public DisplayMode DisplayMode
@@ -147,9 +253,20 @@ namespace Microsoft.Reporting.WinForms
             Invalidate();
         }
 
+        /// <summary>Renders the report again; as the real viewer, an error in processing it is shown in
+        /// the viewer (LastError) rather than thrown.</summary>
         public void RefreshReport()
         {
             RefreshCount++;
+            try
+            {
+                LocalReport.Check();
+                LastError = null;
+            }
+            catch (LocalProcessingException ex)
+            {
+                LastError = ex.Message;
+            }
             Invalidate();
         }
 

@@ -218,8 +218,9 @@ namespace IxtaTec.Tests
         }
 
         /// <summary>
-        /// The parameters the viewer was handed, after checking what the real viewer checks: the
-        /// report it names is embedded and declares each of them.
+        /// The parameters the viewer was handed and, for each field of the report's data sets, its
+        /// value in each row handed for that data set, after checking what the real viewer checks:
+        /// the report it names is embedded, declares each parameter, and each data set got its rows.
         /// </summary>
         static Dictionary<string, List<string>> Report(LocalReport r)
         {
@@ -229,22 +230,34 @@ namespace IxtaTec.Tests
                 Assert.True(s != null, r.ReportEmbeddedResource + " is not embedded");
                 rdlc = XElement.Load(s);
             }
-            var declared = rdlc.Descendants(rdlc.Name.Namespace + "ReportParameter").Select(p => (string)p.Attribute("Name")).ToList();
+            XNamespace ns = rdlc.Name.Namespace;
+            var declared = rdlc.Descendants(ns + "ReportParameter").Select(p => (string)p.Attribute("Name")).ToList();
             var handed = r.GetParameters();
             Assert.Empty(handed.Select(p => p.Name).Except(declared));
-            return handed.ToDictionary(p => p.Name, p => p.Values);
+            var report = handed.ToDictionary(p => p.Name, p => p.Values);
+            foreach (XElement set in rdlc.Descendants(ns + "DataSet"))
+            {
+                ReportDataSource d = r.DataSources[(string)set.Attribute("Name")];
+                Assert.True(d != null, (string)set.Attribute("Name") + " was handed no rows");
+                var rows = ((System.Collections.IEnumerable)d.Value).Cast<object>().ToList();
+                foreach (XElement field in set.Descendants(ns + "DataField"))
+                    report.Add(field.Value, rows.Select(x => Convert.ToString(x.GetType().GetProperty(field.Value).GetValue(x, null))).ToList());
+            }
+            return report;
         }
 
         static LocalReport Viewer(Form f) { return Screen.Get<ReportViewer>(f, "reportViewer1").LocalReport; }
 
-        /// <summary>Calls the caller's print handler and reads the report form it opens.</summary>
+        /// <summary>Calls the caller's print handler and reads the report form it opens, whose viewer
+        /// must show the report without an error.</summary>
         static Dictionary<string, List<string>> Print<T>(Form caller, string handler) where T : Form
         {
-            LocalReport r = null;
-            Screen.WhenOpen<T>(d => r = Viewer(d));
+            ReportViewer v = null;
+            Screen.WhenOpen<T>(d => v = Screen.Get<ReportViewer>(d, "reportViewer1"));
             Screen.Call(caller, handler);
-            Assert.NotNull(r);
-            return Report(r);
+            Assert.NotNull(v);
+            Assert.Null(v.LastError);
+            return Report(v.LocalReport);
         }
 
         [Fact]
@@ -300,6 +313,16 @@ namespace IxtaTec.Tests
             using (printDR.FaktorPRT k = new printDR.FaktorPRT())
                 Assert.NotNull(typeof(SearchFRM).Assembly.GetManifestResourceStream(
                     Viewer(k).ReportEmbeddedResource));
+
+            // A report that is not embedded fails as in the real viewer: SetParameters throws, and
+            // RefreshReport shows the error in place of the report.
+            using (ReportViewer v = new ReportViewer())
+            {
+                v.LocalReport.ReportEmbeddedResource = "IxtaTec.printDR.NoSuchReport.rdlc";
+                Assert.Throws<LocalProcessingException>(() => v.LocalReport.SetParameters(new ReportParameter("date", "")));
+                v.RefreshReport();
+                Assert.Contains("'IxtaTec.printDR.NoSuchReport.rdlc' has not been specified", v.LastError);
+            }
         }
     }
 }

@@ -33,17 +33,10 @@ namespace IxtaTec.printDR
                 new ReportParameter("modir", f.Modir_name),
                 new ReportParameter("tel", f.Sabet_tel),
                 new ReportParameter("neshani", f.Address),
-                new ReportParameter("date", vc.Shamsi_Date()),
-                ReportRows.Column("code", rows, T => T.code.ToString()),
-                ReportRows.Column("masahat", rows, T => T.masahat),
-                ReportRows.Column("zirbana", rows, T => T.zirbana),
-                ReportRows.Column("tedadkhab", rows, T => T.tedadkhab),
-                ReportRows.Column("adresss", rows, T => T.adresss),
-                ReportRows.Column("moshavername", rows, T => T.moshavername),
-                ReportRows.Column("forush", rows, T => T.forush),
-                ReportRows.Column("rahn", rows, T => T.rahn),
-                ReportRows.Column("ejare", rows, T => T.ejare)
+                new ReportParameter("date", vc.Shamsi_Date())
             });
+            reportViewer1.LocalReport.DataSources.Clear();
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", rows));
             reportViewer1.RefreshReport();
             reportViewer1.SetDisplayMode(DisplayMode.PrintLayout);
         }

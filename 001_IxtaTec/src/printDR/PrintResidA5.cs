@@ -28,20 +28,10 @@ namespace IxtaTec.printDR
             reportViewer1.LocalReport.SetParameters(new ReportParameter[]
             {
                 new ReportParameter("amlakname", vc.stat[3]),
-                new ReportParameter("date", vc.Shamsi_Date()),
-                ReportRows.Column("code", rows, T => T.code.ToString()),
-                ReportRows.Column("malekname", rows, T => T.malekname),
-                ReportRows.Column("telephone", rows, T => T.telephone),
-                ReportRows.Column("mobile", rows, T => T.mobile),
-                ReportRows.Column("masahat", rows, T => T.masahat),
-                ReportRows.Column("zirbana", rows, T => T.zirbana),
-                ReportRows.Column("tedadkhab", rows, T => T.tedadkhab),
-                ReportRows.Column("adresss", rows, T => T.adresss),
-                ReportRows.Column("moshavername", rows, T => T.moshavername),
-                ReportRows.Column("forush", rows, T => T.forush),
-                ReportRows.Column("rahn", rows, T => T.rahn),
-                ReportRows.Column("ejare", rows, T => T.ejare)
+                new ReportParameter("date", vc.Shamsi_Date())
             });
+            reportViewer1.LocalReport.DataSources.Clear();
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", rows));
             reportViewer1.RefreshReport();
             reportViewer1.SetDisplayMode(DisplayMode.PrintLayout);
         }

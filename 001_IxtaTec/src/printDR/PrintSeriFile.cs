@@ -27,22 +27,10 @@ namespace IxtaTec.printDR
             reportViewer1.LocalReport.SetParameters(new ReportParameter[]
             {
                 new ReportParameter("amlakname", vc.stat[3]),
-                new ReportParameter("date", vc.Shamsi_Date()),
-                ReportRows.Column("a11", rows, T => T.a11),
-                ReportRows.Column("a1", rows, T => T.a1),
-                ReportRows.Column("a2", rows, T => T.a2),
-                ReportRows.Column("a3", rows, T => T.a3),
-                ReportRows.Column("a4", rows, T => T.a4),
-                ReportRows.Column("a5", rows, T => T.a5),
-                ReportRows.Column("a6", rows, T => T.a6),
-                ReportRows.Column("a7", rows, T => T.a7),
-                ReportRows.Column("a8", rows, T => T.a8),
-                ReportRows.Column("a9", rows, T => T.a9),
-                ReportRows.Column("a10", rows, T => T.a10),
-                ReportRows.Column("a16", rows, T => T.a16),
-                ReportRows.Column("a17", rows, T => T.a17),
-                ReportRows.Column("a18", rows, T => T.a18)
+                new ReportParameter("date", vc.Shamsi_Date())
             });
+            reportViewer1.LocalReport.DataSources.Clear();
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", rows));
             reportViewer1.RefreshReport();
             reportViewer1.SetDisplayMode(DisplayMode.PrintLayout);
         }
