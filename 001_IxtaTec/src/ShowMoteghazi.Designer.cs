@@ -513,6 +513,7 @@ namespace IxtaTec
             this.Controls.Add(this.groupPanel1);
             this.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.Name = "ShowMoteghazi";
+            this.Text = "نمایش متقاضیان";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.Load += new System.EventHandler(this.ShowMoteghazi_Load);
             this.contextMenuStrip1.ResumeLayout(false);

@@ -140,6 +140,24 @@ namespace IxtaTec.Tests
                 Assert.Equal(0, C<NumericUpDown>(uc, "numericUpDown1").Value);
             }
         }
+
+        [Fact]
+        public void An_owner_picked_from_the_list_fills_the_phone_and_the_mobile()
+        {
+            Register("آپارتمان", 100, "ونک", "1000000000", "", "مالک قبلی", "09120000011");
+            DataClasses1DataContext db = new DataClasses1DataContext();
+            db.Malek_TBLs.Single(t => t.mobile == "09120000011").phone = "02188887777";
+            db.SubmitChanges();
+            UserControl2 uc = new UserControl2();
+            using (Show(uc))
+            {
+                DataGridView owners = C<DataGridView>(uc, "dataGridViewX2");
+                owners.CurrentCell = owners.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "مالک قبلی").Cells[1];
+                Call(uc, "buttonX17_Click");
+                Assert.Equal("02188887777", C<TextBox>(uc, "textBoxX2").Text);
+                Assert.Equal("09120000011", C<TextBox>(uc, "textBoxX3").Text);
+            }
+        }
     }
 
     public class PropertySearchTabTests : PropertyTabTest

@@ -221,11 +221,11 @@ namespace IxtaTec.GUI
 
         private void buttonX17_Click(object sender, EventArgs e)
         {
-            // Grid columns are: 0 owner id, 1 name, 2 phone, 3 mobile, 4 address. If no row is
+            // Grid columns are: 0 owner id, 1 name, 2 mobile, 3 phone, 4 address. If no row is
             // current, CurrentRow is null and this throws.
             textBoxX1.Text = dataGridViewX2.CurrentRow.Cells[1].Value.ToString();
-            textBoxX2.Text = dataGridViewX2.CurrentRow.Cells[2].Value.ToString();
-            textBoxX3.Text = dataGridViewX2.CurrentRow.Cells[3].Value.ToString();
+            textBoxX2.Text = dataGridViewX2.CurrentRow.Cells[3].Value.ToString();
+            textBoxX3.Text = dataGridViewX2.CurrentRow.Cells[2].Value.ToString();
             textBoxX4.Text = dataGridViewX2.CurrentRow.Cells[4].Value.ToString();
             code = decimal.Parse(dataGridViewX2.CurrentRow.Cells[0].Value.ToString());
             groupPanel11.Visible = false;
@@ -233,8 +233,8 @@ namespace IxtaTec.GUI
         private void dataGridViewX2_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             textBoxX1.Text = dataGridViewX2.CurrentRow.Cells[1].Value.ToString();
-            textBoxX2.Text = dataGridViewX2.CurrentRow.Cells[2].Value.ToString();
-            textBoxX3.Text = dataGridViewX2.CurrentRow.Cells[3].Value.ToString();
+            textBoxX2.Text = dataGridViewX2.CurrentRow.Cells[3].Value.ToString();
+            textBoxX3.Text = dataGridViewX2.CurrentRow.Cells[2].Value.ToString();
             textBoxX4.Text = dataGridViewX2.CurrentRow.Cells[4].Value.ToString();
             code = decimal.Parse(dataGridViewX2.CurrentRow.Cells[0].Value.ToString());
             groupPanel11.Visible = false;
