@@ -582,6 +582,52 @@ namespace IxtaTec.GUI
             DateTime nistTime = DateTime.ParseExact(sDate, "ddd, dd MMM yyyy HH:mm:ss 'GMT'", System.Globalization.DateTimeFormatInfo.InvariantInfo, System.Globalization.DateTimeStyles.AssumeUniversal);
             return nistTime;
         }
+        /// <summary>
+        /// A website applicant as a local Costomer_TBL row, not archived (the website receive and
+        /// WebsiteMoteghazi import it this way).
+        /// </summary>
+        public static Costomer_TBL ToLocalCostomer(WebsiteWork.Costomer_TBL item)
+        {
+            Costomer_TBL itZ = new Costomer_TBL();
+            itZ._code = item._code;
+            itZ._SabtDate = item._SabtDate;
+            itZ._UserId = item._UserId;
+            itZ._ViewFor = item._ViewFor;
+            itZ.address = item.address;
+            itZ.anbar = item.anbar;
+            itZ.asansor = item.asansor;
+            itZ.city = item.city;
+            itZ.dong = item.dong;
+            itZ.force = item.force;
+            itZ.jahat = item.jahat;
+            itZ.kafpush = item.kafpush;
+            itZ.mablageforush = item.mablageforush;
+            itZ.mablaghejare = item.mablaghejare;
+            itZ.mablaghpishforush = item.mablaghpishforush;
+            itZ.mablaghpishpardakht = item.mablaghpishpardakht;
+            itZ.mablaghrahn = item.mablaghrahn;
+            itZ.mahdude = item.mahdude;
+            itZ.mobile = item.mobile;
+            itZ.noemasahat = item.noemasahat;
+            itZ.noemelk = item.noemelk;
+            itZ.noesanad = item.noesanad;
+            itZ.ostan = item.ostan;
+            itZ.parking = item.parking;
+            itZ.senbana = item.senbana;
+            itZ.serviceashpazkhane = item.serviceashpazkhane;
+            itZ.tabaghe = item.tabaghe;
+            itZ.tedadkhab = item.tedadkhab;
+            itZ.tejari = item.tejari;
+            itZ.tel = item.tel;
+            itZ.tozihat = item.tozihat;
+            itZ.vaziatbana = item.vaziatbana;
+            itZ.zirbana = item.zirbana;
+            itZ.name = item.name;
+            itZ.DateM = item.DateM;
+            itZ.bygani = "False";
+            return itZ;
+        }
+
         private void buttonX10_Click(object sender, EventArgs e)
         {
             selectData();
@@ -735,43 +781,7 @@ namespace IxtaTec.GUI
                     progressBarX1.Value = 0;
                     foreach (WebsiteWork.Costomer_TBL item in qew)
                     {
-                        Costomer_TBL itZ = new Costomer_TBL();
-                        itZ._code = item._code;
-                        itZ._SabtDate = item._SabtDate;
-                        itZ._UserId = item._UserId;
-                        itZ._ViewFor = item._ViewFor;
-                        itZ.address = item.address;
-                        itZ.anbar = item.anbar;
-                        itZ.asansor = item.asansor;
-                        itZ.city = item.city;
-                        itZ.dong = item.dong;
-                        itZ.force = item.force;
-                        itZ.jahat = item.jahat;
-                        itZ.kafpush = item.kafpush;
-                        itZ.mablageforush = item.mablageforush;
-                        itZ.mablaghejare = item.mablaghejare;
-                        itZ.mablaghpishforush = item.mablaghpishforush;
-                        itZ.mablaghpishpardakht = item.mablaghpishpardakht;
-                        itZ.mablaghrahn = item.mablaghrahn;
-                        itZ.mahdude = item.mahdude;
-                        itZ.mobile = item.mobile;
-                        itZ.noemasahat = item.noemasahat;
-                        itZ.noemelk = item.noemelk;
-                        itZ.noesanad = item.noesanad;
-                        itZ.ostan = item.ostan;
-                        itZ.parking = item.parking;
-                        itZ.senbana = item.senbana;
-                        itZ.serviceashpazkhane = item.serviceashpazkhane;
-                        itZ.tabaghe = item.tabaghe;
-                        itZ.tedadkhab = item.tedadkhab;
-                        itZ.tejari = item.tejari;
-                        itZ.tel = item.tel;
-                        itZ.tozihat = item.tozihat;
-                        itZ.vaziatbana = item.vaziatbana;
-                        itZ.zirbana = item.zirbana;
-                        itZ.name = item.name;
-                        itZ.DateM = item.DateM;
-                        itZ.bygani = "False";
+                        Costomer_TBL itZ = ToLocalCostomer(item);
                         bank.Costomer_TBLs.InsertOnSubmit(itZ);
                         bank.SubmitChanges();
                         progressBarX1.Value++;
