@@ -55,12 +55,7 @@ namespace IxtaTec.Tests
                 Assert.Equal(2, Get<DataGridView>(frm, "dataGridViewX1").Rows.Count);
             }
 
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            login lg = new login();
-            Get<TextBox>(lg, "textBoxX1").Text = Manager;
-            Get<TextBox>(lg, "textBoxX2").Text = "1234";
-            Call(lg, "buttonX1_Click");
-            MDIParent1 main = Application.OpenForms.OfType<MDIParent1>().Single();
+            MDIParent1 main = LogIn(Manager, "1234");
             // The window's Load ranks the users for its year box and today's month; the count cell is written before the star picture, which the test host cannot
             // find beside itself (Load swallows that).
             DataGridViewRow row = Get<DataGridView>(main, "dataGridViewX1").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == Manager);

@@ -35,7 +35,6 @@ namespace IxtaTec.Tests
         /// </summary>
         protected static MDIParent1 LogIn(string user, string password, out bool askedSettings)
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             // login counts every start in this file (User_Class.addFileCnt); past 15 it asks for activation
             // instead of opening the main window, so each login here starts from a fresh install's count.
             File.WriteAllText("PersianComboBox.dll", "0");
@@ -47,14 +46,11 @@ namespace IxtaTec.Tests
                     foreach (MainSeting m in Application.OpenForms.OfType<MainSeting>().ToList()) { seen = true; m.Close(); }
                 };
                 t.Start();
-                login frm = new login();
-                Get<TextBox>(frm, "textBoxX1").Text = user;
-                Get<TextBox>(frm, "textBoxX2").Text = password;
-                Call(frm, "buttonX1_Click");
+                MDIParent1 main = LogIn(user, password);
                 t.Stop();
+                askedSettings = seen;
+                return main;
             }
-            askedSettings = seen;
-            return Application.OpenForms.OfType<MDIParent1>().SingleOrDefault();
         }
     }
 

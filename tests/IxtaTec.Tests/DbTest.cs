@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using FMessegeBox;
 using Xunit;
 
@@ -32,7 +34,7 @@ namespace IxtaTec.Tests
         protected const string Manager = "مدیر املاک";
 
         /// <summary>A private field of a form, such as a control the designer created.</summary>
-        protected static T Get<T>(object o, string field)
+        internal static T Get<T>(object o, string field)
         {
             for (Type t = o.GetType(); ; t = t.BaseType)
             {
@@ -42,13 +44,24 @@ namespace IxtaTec.Tests
         }
 
         /// <summary>Calls a handler of a form as the control wired to it would.</summary>
-        protected static void Call(object o, string handler)
+        internal static void Call(object o, string handler, object e = null)
         {
             for (Type t = o.GetType(); ; t = t.BaseType)
             {
                 MethodInfo m = t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null) { m.Invoke(o, new object[] { o, EventArgs.Empty }); return; }
+                if (m != null) { m.Invoke(o, new object[] { o, e ?? EventArgs.Empty }); return; }
             }
+        }
+
+        /// <summary>Logs in through the login form; the main window it opens, or null when refused.</summary>
+        protected static MDIParent1 LogIn(string user, string password)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            login frm = new login();
+            Get<TextBox>(frm, "textBoxX1").Text = user;
+            Get<TextBox>(frm, "textBoxX2").Text = password;
+            Call(frm, "buttonX1_Click");
+            return Application.OpenForms.OfType<MDIParent1>().SingleOrDefault();
         }
     }
 }

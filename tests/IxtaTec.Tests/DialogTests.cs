@@ -25,9 +25,9 @@ namespace IxtaTec.Tests
             return f;
         }
 
-        static DataGridView Grid(Form f) { return Screen.Get<DataGridView>(f, "dataGridViewX1"); }
+        static DataGridView Grid(Form f) { return Get<DataGridView>(f, "dataGridViewX1"); }
 
-        static string Text(Form f, string control) { return Screen.Get<Control>(f, control).Text; }
+        static string Text(Form f, string control) { return Get<Control>(f, control).Text; }
 
         /// <summary>Ticks the rows of the given listings (the list takes any non-null cell as ticked).</summary>
         static void Tick(SearchFRM f, params decimal[] codes)
@@ -46,13 +46,13 @@ namespace IxtaTec.Tests
             SearchFRM f = Open("70");
             List<string> order = Screen.Codes(Grid(f));
             Screen.Select(f, b);
-            Screen.Call(f, "dataGridViewX1_DoubleClick");
+            Call(f, "dataGridViewX1_DoubleClick");
             showSingleFile s = Application.OpenForms.OfType<showSingleFile>().Single();
             int i = order.IndexOf(b.ToString());
             Assert.Equal(b.ToString(), Text(s, "labelX2"));
             Assert.Equal("ویلا", Text(s, "labelX3"));
             Assert.Equal("حسن", Text(s, "labelX17"));
-            Button previous = Screen.Get<Button>(s, "buttonX1"), next = Screen.Get<Button>(s, "buttonX2");
+            Button previous = Get<Button>(s, "buttonX1"), next = Get<Button>(s, "buttonX2");
             while (next.Enabled)
             {
                 next.PerformClick();
@@ -69,7 +69,7 @@ namespace IxtaTec.Tests
             // Print fills the single-file sheet for the listing shown.
             bool printed = false;
             Screen.WhenOpen<printDR.printSingleFileFRM>(d => printed = true);
-            Screen.Get<Button>(s, "buttonX3").PerformClick();
+            Get<Button>(s, "buttonX3").PerformClick();
             Assert.True(printed);
             Assert.Equal(order[0], vc.PrintLable[31]);
             s.Close();
@@ -78,13 +78,13 @@ namespace IxtaTec.Tests
             vc.FavList.Clear();
             vc.FavList.Add(c);
             vc.FavList.Add(a);
-            Screen.Call(f, "buttonX10_Click_2");
+            Call(f, "buttonX10_Click_2");
             s = Application.OpenForms.OfType<showSingleFile>().Single();
             Assert.Equal(c.ToString(), Text(s, "labelX2"));
             Assert.Equal("300000000", Text(s, "labelX26"));
-            Screen.Get<Button>(s, "buttonX2").PerformClick();
+            Get<Button>(s, "buttonX2").PerformClick();
             Assert.Equal(a.ToString(), Text(s, "labelX2"));
-            Assert.False(Screen.Get<Button>(s, "buttonX2").Enabled);
+            Assert.False(Get<Button>(s, "buttonX2").Enabled);
             s.Close();
             f.Close();
         }
@@ -102,14 +102,14 @@ namespace IxtaTec.Tests
             int rows = -1;
             Screen.WhenOpen<bazdid>(d =>
             {
-                ComboBox applicant = Screen.Get<ComboBox>(d, "comboBoxEx1");
+                ComboBox applicant = Get<ComboBox>(d, "comboBoxEx1");
                 applicant.Text = applicant.Items.Cast<string>().Single(t => t.EndsWith("-خریدار"));
-                Screen.Get<Control>(d, "textBoxX3").Text = "بازدید اول";
-                Screen.Get<Control>(d, "textBoxX4").Text = "پسندید";
-                Screen.Get<Button>(d, "buttonX1").PerformClick();
+                Get<Control>(d, "textBoxX3").Text = "بازدید اول";
+                Get<Control>(d, "textBoxX4").Text = "پسندید";
+                Get<Button>(d, "buttonX1").PerformClick();
                 rows = Grid(d).Rows.Count;
             });
-            Screen.Call(f, "toolStripMenuItem7_Click");
+            Call(f, "toolStripMenuItem7_Click");
             Assert.Equal(1, rows);
             Bazdid v = new DataClasses1DataContext().Bazdids.Single();
             Assert.Equal(a, v.melkCode);
@@ -117,11 +117,11 @@ namespace IxtaTec.Tests
             Assert.Equal("پسندید", v.result);
 
             // Bill (modeless).
-            Screen.Call(f, "toolStripMenuItem8_Click");
+            Call(f, "toolStripMenuItem8_Click");
             fish bill = Application.OpenForms.OfType<fish>().Single();
-            Screen.Get<Control>(bill, "textBoxX1").Text = "12345";
-            Screen.Get<Control>(bill, "txtProNet1").Text = "250000";
-            Screen.Get<Button>(bill, "buttonX1").PerformClick();
+            Get<Control>(bill, "textBoxX1").Text = "12345";
+            Get<Control>(bill, "txtProNet1").Text = "250000";
+            Get<Button>(bill, "buttonX1").PerformClick();
             Assert.Equal(1, Grid(bill).Rows.Count);
             Assert.Equal("12345", Grid(bill).Rows[0].Cells[2].Value);
             bill.Close();
@@ -129,11 +129,11 @@ namespace IxtaTec.Tests
             // Advert (modal).
             Screen.WhenOpen<Aghahi_frm>(d =>
             {
-                Screen.Get<Control>(d, "textBoxX2").Text = "همشهری";
-                Screen.Get<Button>(d, "buttonX1").PerformClick();
+                Get<Control>(d, "textBoxX2").Text = "همشهری";
+                Get<Button>(d, "buttonX1").PerformClick();
                 rows = Grid(d).Rows.Count;
             });
-            Screen.Call(f, "toolStripMenuItem10_Click");
+            Call(f, "toolStripMenuItem10_Click");
             Assert.Equal(1, rows);
             Aghahi_tbl ad = new DataClasses1DataContext().Aghahi_tbls.Single();
             Assert.Equal(a, ad.melkID);
@@ -142,14 +142,14 @@ namespace IxtaTec.Tests
             // The other property lists none of them.
             Screen.Select(f, b);
             Screen.WhenOpen<bazdid>(d => rows = Grid(d).Rows.Count);
-            Screen.Call(f, "toolStripMenuItem7_Click");
+            Call(f, "toolStripMenuItem7_Click");
             Assert.Equal(0, rows);
-            Screen.Call(f, "toolStripMenuItem8_Click");
+            Call(f, "toolStripMenuItem8_Click");
             bill = Application.OpenForms.OfType<fish>().Single();
             Assert.Equal(0, Grid(bill).Rows.Count);
             bill.Close();
             Screen.WhenOpen<Aghahi_frm>(d => rows = Grid(d).Rows.Count);
-            Screen.Call(f, "toolStripMenuItem10_Click");
+            Call(f, "toolStripMenuItem10_Click");
             Assert.Equal(0, rows);
             f.Close();
 
@@ -170,32 +170,27 @@ namespace IxtaTec.Tests
             DataClasses1DataContext db = new DataClasses1DataContext();
             db.AmlaK_Settings.Single(t => t.Code == 1).Amlak_Name = "املاک نمونه";
             db.SubmitChanges();
-            foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) open.Dispose();
-            login lg = new login();
-            Screen.Get<Control>(lg, "textBoxX1").Text = Manager;
-            Screen.Get<Control>(lg, "textBoxX2").Text = "1234";
-            Screen.Call(lg, "buttonX1_Click");
-            MDIParent1 main = Application.OpenForms.OfType<MDIParent1>().Single();
+            MDIParent1 main = LogIn(Manager, "1234");
 
             Screen.WhenOpen<ZonkanFRM>(z =>
             {
-                Screen.Get<Control>(z, "textBoxX1").Text = "ویلاهای شمال";
-                Screen.Get<Button>(z, "buttonX1").PerformClick();
+                Get<Control>(z, "textBoxX1").Text = "ویلاهای شمال";
+                Get<Button>(z, "buttonX1").PerformClick();
             });
-            Screen.Call(main, "buttonX10_Click");
-            ListBox zones = Screen.Get<ListBox>(main, "listBox1");
+            Call(main, "buttonX10_Click");
+            ListBox zones = Get<ListBox>(main, "listBox1");
             string zone = zones.Items.Cast<string>().Single(t => t.EndsWith("-ویلاهای شمال"));
 
             // Two listings are filed in it from the results list.
             SearchFRM f = Open("70");
             Tick(f, a, b);
-            Screen.Call(f, "toolStripMenuItem12_Click");
-            Screen.Get<Control>(f, "DRzonkan").Text = zone;
-            Screen.Get<Button>(f, "buttonX16").PerformClick();
+            Call(f, "toolStripMenuItem12_Click");
+            Get<Control>(f, "DRzonkan").Text = zone;
+            Get<Button>(f, "buttonX16").PerformClick();
             f.Close();
 
             zones.SelectedItem = zone;
-            Screen.Call(main, "listBox1_DoubleClick");
+            Call(main, "listBox1_DoubleClick");
             SearchFRM z2 = Application.OpenForms.OfType<SearchFRM>().Single(x => !x.IsDisposed);
             Assert.Equal(new[] { a.ToString(), b.ToString() }.OrderBy(x => x), Screen.Codes(Grid(z2)).OrderBy(x => x));
             z2.Close();
@@ -207,11 +202,11 @@ namespace IxtaTec.Tests
                 DataGridView g = Grid(z);
                 count = (int)g.Rows[0].Cells[4].Value;
                 g.CurrentCell = g.Rows[0].Cells[1];
-                Screen.Call(z, "dataGridViewX1_Click");
-                Screen.Get<Control>(z, "textBoxX1").Text = "ویلاها";
-                Screen.Get<Button>(z, "buttonX2").PerformClick();
+                Call(z, "dataGridViewX1_Click");
+                Get<Control>(z, "textBoxX1").Text = "ویلاها";
+                Get<Button>(z, "buttonX2").PerformClick();
             });
-            Screen.Call(main, "buttonX10_Click");
+            Call(main, "buttonX10_Click");
             Assert.Equal(2, count);
             Assert.Equal(new[] { zone.Split('-')[0] + "-ویلاها" }, zones.Items.Cast<string>());
             main.Dispose();
@@ -246,15 +241,15 @@ namespace IxtaTec.Tests
             return report;
         }
 
-        static LocalReport Viewer(Form f) { return Screen.Get<ReportViewer>(f, "reportViewer1").LocalReport; }
+        static LocalReport Viewer(Form f) { return Get<ReportViewer>(f, "reportViewer1").LocalReport; }
 
         /// <summary>Calls the caller's print handler and reads the report form it opens, whose viewer
         /// must show the report without an error.</summary>
         static Dictionary<string, List<string>> Print<T>(Form caller, string handler) where T : Form
         {
             ReportViewer v = null;
-            Screen.WhenOpen<T>(d => v = Screen.Get<ReportViewer>(d, "reportViewer1"));
-            Screen.Call(caller, handler);
+            Screen.WhenOpen<T>(d => v = Get<ReportViewer>(d, "reportViewer1"));
+            Call(caller, handler);
             Assert.NotNull(v);
             Assert.Null(v.LastError);
             return Report(v.LocalReport);

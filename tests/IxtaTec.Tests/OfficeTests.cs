@@ -106,12 +106,7 @@ namespace IxtaTec.Tests
             db.SubmitChanges();
             new phonebook_class().insert("کامران نوری", "02188776655", "09123334444", "", "", "همکار", "", "");
 
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            login lg = new login();
-            Get<TextBox>(lg, "textBoxX1").Text = Manager;
-            Get<TextBox>(lg, "textBoxX2").Text = "1234";
-            Call(lg, "buttonX1_Click");
-            MDIParent1 main = Application.OpenForms.OfType<MDIParent1>().Single();
+            MDIParent1 main = LogIn(Manager, "1234");
 
             // the caller-ID device writes the number it hears
             db.NumberLists.InsertOnSubmit(new NumberList { line = 2, Number = "09123334444" });
@@ -120,7 +115,6 @@ namespace IxtaTec.Tests
             Assert.Contains("کامران نوری", Get<Button>(main, "button4").Text);
             Assert.Empty(new DataClasses1DataContext().NumberLists);
             main.Dispose();
-            lg.Dispose();
 
             using (CallList frm = new CallList())
             {

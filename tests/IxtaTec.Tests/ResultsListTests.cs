@@ -10,23 +10,11 @@ using Xunit;
 namespace IxtaTec.Tests
 {
     /// <summary>
-    /// Reaches the private controls and handlers of a form, registers listings the way the
+    /// Logs the manager in, registers listings the way the
     /// registration screen does (MainClass) and answers a modal dialog that a handler opens.
     /// </summary>
     static class Screen
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        public static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, Any).GetValue(form);
-        }
-
-        public static void Call(object form, string handler, object e = null)
-        {
-            form.GetType().GetMethod(handler, Any).Invoke(form, new[] { form, e ?? EventArgs.Empty });
-        }
-
         /// <summary>Logs the manager in as login.buttonX1_Click does.</summary>
         public static Var_Class Login()
         {
@@ -75,10 +63,10 @@ namespace IxtaTec.Tests
         /// <summary>Makes the listing's row current and left-clicks it, as the user does.</summary>
         public static void Select(object form, decimal code)
         {
-            DataGridView grid = Get<DataGridView>(form, "dataGridViewX1");
+            DataGridView grid = DbTest.Get<DataGridView>(form, "dataGridViewX1");
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == code.ToString()).Cells[1];
-            Call(form, "dataGridViewX1_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-            Call(form, "dataGridViewX1_Click");
+            DbTest.Call(form, "dataGridViewX1_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            DbTest.Call(form, "dataGridViewX1_Click");
         }
     }
 
@@ -98,9 +86,9 @@ namespace IxtaTec.Tests
             return f;
         }
 
-        DataGridView Grid(SearchFRM f) { return Screen.Get<DataGridView>(f, "dataGridViewX1"); }
+        DataGridView Grid(SearchFRM f) { return Get<DataGridView>(f, "dataGridViewX1"); }
 
-        string Text(Form f, string control) { return Screen.Get<Control>(f, control).Text; }
+        string Text(Form f, string control) { return Get<Control>(f, control).Text; }
 
         static MainMelk_TBL Stored(decimal code)
         {
@@ -120,7 +108,7 @@ namespace IxtaTec.Tests
             Assert.Equal("آپارتمان", Text(f, "labelX8"));
             Assert.Equal("علی رضایی", Text(f, "labelX92"));
             Assert.Equal("5000000000", Text(f, "labelX64"));
-            Assert.Equal(1, Screen.Get<DataGridView>(f, "dataGridViewX2").Rows.Count);
+            Assert.Equal(1, Get<DataGridView>(f, "dataGridViewX2").Rows.Count);
             f.Close();
         }
 
@@ -133,16 +121,16 @@ namespace IxtaTec.Tests
             // The edit item opens EditFile modally; the dialog is filled and saved once it shows.
             Screen.WhenOpen<EditFile>(ef =>
             {
-                Screen.Get<NumericUpDown>(ef, "numericUpDown1").Value = 140;
-                Screen.Get<Control>(ef, "textBoxX5").Text = "کوچه ۹";
-                Screen.Get<Button>(ef, "buttonX8").PerformClick();
+                Get<NumericUpDown>(ef, "numericUpDown1").Value = 140;
+                Get<Control>(ef, "textBoxX5").Text = "کوچه ۹";
+                Get<Button>(ef, "buttonX8").PerformClick();
             });
-            Screen.Call(f, "حذفToolStripMenuItem_Click");
+            Call(f, "حذفToolStripMenuItem_Click");
 
             Assert.Equal(140, Stored(code).Masahat);
             Assert.Equal("کوچه ۹", Stored(code).Address);
             Assert.Equal("140", Text(f, "labelX7"));
-            Screen.Get<Button>(f, "buttonX2").PerformClick();
+            Get<Button>(f, "buttonX2").PerformClick();
             Assert.Equal("140", Grid(f).Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == code.ToString()).Cells[4].Value.ToString());
             f.Close();
         }
@@ -153,14 +141,14 @@ namespace IxtaTec.Tests
             decimal code = Screen.Register("ویلا", "نیاوران", "رضا", "09130000000", "9000000000", "0", "0");
             SearchFRM f = Open("70");
             Screen.Select(f, code);
-            Screen.Call(f, "toolStripMenuItem1_Click");
+            Call(f, "toolStripMenuItem1_Click");
             Assert.Equal("True", Stored(code).Baygani);
             Assert.DoesNotContain(code.ToString(), Screen.Codes(Grid(f)));
 
-            Screen.Get<Button>(f, "buttonX3").PerformClick();
+            Get<Button>(f, "buttonX3").PerformClick();
             Assert.Contains(code.ToString(), Screen.Codes(Grid(f)));
             Screen.Select(f, code);
-            Screen.Call(f, "toolStripMenuItem1_Click");
+            Call(f, "toolStripMenuItem1_Click");
             Assert.Equal("False", Stored(code).Baygani);
             Assert.Contains(code.ToString(), Screen.Codes(Grid(f)));
             f.Close();
@@ -173,7 +161,7 @@ namespace IxtaTec.Tests
             SearchFRM f = Open("1275");
             Assert.Contains(code.ToString(), Screen.Codes(Grid(f)));
             Screen.Select(f, code);
-            Screen.Call(f, "تاییدملکToolStripMenuItem_Click");
+            Call(f, "تاییدملکToolStripMenuItem_Click");
             Assert.Equal("True", Stored(code).FM);
             Assert.DoesNotContain(code.ToString(), Screen.Codes(Grid(f)));
             f.Close();
@@ -185,9 +173,9 @@ namespace IxtaTec.Tests
             decimal code = Screen.Register("زمین", "ونک", "سارا", "09150000000", "7000000000", "0", "0");
             SearchFRM f = Open("70");
             Grid(f).Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == code.ToString()).Cells[0].Value = true;
-            Screen.Call(f, "toolStripMenuItem12_Click");
-            Screen.Get<Control>(f, "DRzonkan").Text = "زونکن آزمون";
-            Screen.Get<Button>(f, "buttonX16").PerformClick();
+            Call(f, "toolStripMenuItem12_Click");
+            Get<Control>(f, "DRzonkan").Text = "زونکن آزمون";
+            Get<Button>(f, "buttonX16").PerformClick();
             f.Close();
             decimal binder = new DataClasses1DataContext().Zonkan_TBLs.Single(t => t.Title == "زونکن آزمون").Id;
 
@@ -197,7 +185,7 @@ namespace IxtaTec.Tests
             SearchFRM z = Open("98");
             Assert.Equal(new List<string> { code.ToString() }, Screen.Codes(Grid(z)));
             Screen.Select(z, code);
-            Screen.Call(z, "ZonMenuItem_Click");
+            Call(z, "ZonMenuItem_Click");
             Assert.Empty(Screen.Codes(Grid(z)));
             Assert.False(new DataClasses1DataContext().ZonItem_TBLs.Any(t => t.ZonId == binder));
             z.Close();
@@ -218,10 +206,10 @@ namespace IxtaTec.Tests
             {
                 SearchFRM f = Open("70");
                 Screen.Select(f, code);
-                Screen.Call(f, "toolStripMenuItem2_Click");
+                Call(f, "toolStripMenuItem2_Click");
                 Assert.Equal("09161234567", Text(f, "textBoxX8"));
-                Screen.Get<Control>(f, "textBoxX9").Text = "سلام";
-                Screen.Get<Button>(f, "buttonX13").PerformClick();
+                Get<Control>(f, "textBoxX9").Text = "سلام";
+                Get<Button>(f, "buttonX13").PerformClick();
                 Assert.Equal("پیامک شما با موفقیت ارسال شد", FarsiMessegeBox.LastText);
                 Assert.Contains(new DataClasses1DataContext().smsSENDEDs.ToList(), t => t.number == "09161234567" && t.text == "سلام");
                 f.Close();
@@ -240,7 +228,7 @@ namespace IxtaTec.Tests
             Screen.Select(f, code);
             bool shown = false;
             Screen.WhenOpen<printDR.printSingleFileFRM>(p => shown = true);
-            Screen.Call(f, "toolStripMenuItem3_Click");
+            Call(f, "toolStripMenuItem3_Click");
             Assert.True(shown);
             Assert.StartsWith("ویلا", vc.PrintLable[4]);
             f.Close();
@@ -252,7 +240,7 @@ namespace IxtaTec.Tests
             decimal code = Screen.Register("انبار", "ونک", "پرویز", "09180000000", "1000000000", "0", "0");
             SearchFRM f = Open("70");
             Screen.Select(f, code);
-            Screen.Call(f, "ويرايشToolStripMenuItem_Click");
+            Call(f, "ويرايشToolStripMenuItem_Click");
             Assert.False(new DataClasses1DataContext().MainMelk_TBLs.Any(t => t._MelkID == code));
             Assert.DoesNotContain(code.ToString(), Screen.Codes(Grid(f)));
             f.Close();
@@ -262,7 +250,7 @@ namespace IxtaTec.Tests
         public void The_excel_export_reports_that_excel_is_missing()
         {
             SearchFRM f = Open("70");
-            Screen.Get<Button>(f, "buttonX9").PerformClick();
+            Get<Button>(f, "buttonX9").PerformClick();
             Assert.Equal("خطا", FarsiMessegeBox.LastCaption);
             f.Close();
         }
@@ -286,13 +274,13 @@ namespace IxtaTec.Tests
 
             AutoEqualFRM f = new AutoEqualFRM();
             f.Show();
-            DataGridView grid = Screen.Get<DataGridView>(f, "dataGridViewX1");
+            DataGridView grid = Get<DataGridView>(f, "dataGridViewX1");
             Func<decimal, string> count = code => grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == code.ToString()).Cells[0].Value.ToString();
 
-            Screen.Get<Button>(f, "buttonX7").PerformClick();
+            Get<Button>(f, "buttonX7").PerformClick();
             Assert.Equal("1", count(forSale));
             Assert.Equal("0", count(forRent));
-            Screen.Get<Button>(f, "buttonX6").PerformClick();
+            Get<Button>(f, "buttonX6").PerformClick();
             Assert.Equal("1", count(forSale));
             Assert.Equal("0", count(forRent));
             f.Close();
@@ -305,17 +293,17 @@ namespace IxtaTec.Tests
             AutoEqualFRM f = new AutoEqualFRM();
             f.Show();
             Screen.Select(f, code);
-            Assert.Equal("مریم", Screen.Get<Control>(f, "labelX92").Text);
+            Assert.Equal("مریم", Get<Control>(f, "labelX92").Text);
 
             string address = null;
-            Screen.WhenOpen<EditFile>(ef => address = Screen.Get<Control>(ef, "textBoxX5").Text);
-            Screen.Call(f, "حذفToolStripMenuItem_Click");
+            Screen.WhenOpen<EditFile>(ef => address = Get<Control>(ef, "textBoxX5").Text);
+            Call(f, "حذفToolStripMenuItem_Click");
             Assert.Equal(code, vc.EditCode);
             Assert.Equal("کوچه ۳", address);
 
             bool shown = false;
             Screen.WhenOpen<ShowMoteghazi>(m => shown = true);
-            Screen.Call(f, "toolStripMenuItem4_Click");
+            Call(f, "toolStripMenuItem4_Click");
             Assert.True(shown);
             Assert.Equal("آپارتمان", vc.searchItem[0]);
             Assert.Equal("خرید", vc.searchItem[4]);

@@ -107,12 +107,7 @@ namespace IxtaTec.Tests
             GsmCommMain.ClearSent();
             try
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-                login frm = new login();
-                Get<TextBox>(frm, "textBoxX1").Text = Manager;
-                Get<TextBox>(frm, "textBoxX2").Text = "1234";
-                Call(frm, "buttonX1_Click");
-                MDIParent1 main = Application.OpenForms.OfType<MDIParent1>().Single();
+                MDIParent1 main = LogIn(Manager, "1234");
                 Assert.Equal(port, vc.GSMPORT);
 
                 Assert.True(new admin_Class().SendSms(tel, "از مودم", ""));

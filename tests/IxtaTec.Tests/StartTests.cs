@@ -21,16 +21,6 @@ namespace IxtaTec.Tests
             db.SubmitChanges();
         }
 
-        static MDIParent1 LogIn(string user, string password)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            login frm = new login();
-            Get<TextBox>(frm, "textBoxX1").Text = user;
-            Get<TextBox>(frm, "textBoxX2").Text = password;
-            Call(frm, "buttonX1_Click");
-            return Application.OpenForms.OfType<MDIParent1>().SingleOrDefault();
-        }
-
         [Fact]
         public void A_wrong_password_is_refused_and_no_window_opens()
         {

@@ -76,12 +76,7 @@ namespace IxtaTec.Tests
             DataClasses1DataContext db = new DataClasses1DataContext();
             db.AmlaK_Settings.Single(t => t.Code == 1).Amlak_Name = "املاک نمونه";
             db.SubmitChanges();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            login frm = new login();
-            Get<TextBox>(frm, "textBoxX1").Text = Manager;
-            Get<TextBox>(frm, "textBoxX2").Text = "1234";
-            Call(frm, "buttonX1_Click");
-            MDIParent1 main = Application.OpenForms.OfType<MDIParent1>().Single();
+            MDIParent1 main = LogIn(Manager, "1234");
             typeof(MDIParent1).GetMethod("selectData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
             return main;
         }
