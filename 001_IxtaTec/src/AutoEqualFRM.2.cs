@@ -262,8 +262,8 @@ namespace IxtaTec
             vr.PrintLable[2] = vr.stat[4];
             vr.PrintLable[3] = "تاریخ چاپ :" + Shamsi_Date();
             vr.PrintLable[4] = labelX8.Text;
-            vr.PrintLable[5] = labelX17.Text;
-            vr.PrintLable[6] = labelX14.Text + " متر";
+            vr.PrintLable[5] = labelX7.Text;
+            vr.PrintLable[6] = labelX4.Text + " متر";
             vr.PrintLable[7] = labelX150.Text != "" ? labelX150.Text : "";
             vr.PrintLable[8] = labelX20.Text + " - " + labelX23.Text;
             vr.PrintLable[9] = labelX39.Text;
@@ -288,7 +288,7 @@ namespace IxtaTec
             vr.PrintLable[28] = labelX94.Text;
             vr.PrintLable[29] = labelX95.Text ;
             vr.PrintLable[30] = kk.Text;
-            vr.PrintLable[31] =labelX95.Text;
+            vr.PrintLable[31] =labelX28.Text;
             vr.PrintLable[33] = labelX3.Text;
             vr.PrintLable[34] = labelX83.Text;
             vr.PrintLable[35] = labelX140.Text;

@@ -63,7 +63,6 @@ namespace IxtaTec.Tests
             MDIParent1 main = LogIn(Manager, "1234", out asked);
             Assert.NotNull(main);
             Assert.True(asked);
-            main.Dispose();
 
             MainSeting frm = Shown(new MainSeting());
             Get<TextBox>(frm, "textBoxX1").Text = "املاک نمونه";
@@ -75,11 +74,13 @@ namespace IxtaTec.Tests
             Get<TextBox>(frm, "textBoxX14").Text = "/tmp/backup";
             Get<NumericUpDown>(frm, "numericUpDown1").Value = 9;
             Get<NumericUpDown>(frm, "numericUpDown2").Value = 10;
-            Call(frm, "buttonX1_Click");
+            Get<Button>(frm, "buttonX1").PerformClick();
             frm.Dispose();
 
-            vc.stat = new string[10];
-            new LoadSetting().RetStat();
+            // The settings hold at once, and the main window's timer, reading them again, keeps them.
+            Assert.Equal("املاک نمونه", vc.stat[3]);
+            Call(main, "timer1_Tick");
+            main.Dispose();
             Assert.Equal("املاک نمونه", vc.stat[3]);
             Assert.Equal("www.example.ir", vc.stat[4]);
             Assert.Equal("خیابان اول | 4521", vc.stat[5]);
@@ -237,7 +238,7 @@ namespace IxtaTec.Tests
             BKFRM frm = Shown(new BKFRM());
             Get<TextBox>(frm, "textBoxX1").Text = folder;
             Get<TextBox>(frm, "textBoxX2").Text = "قبل از حذف";
-            Call(frm, "buttonX2_Click");
+            Get<Button>(frm, "buttonX2").PerformClick();
             BackupTBL bk = new DataClasses1DataContext().BackupTBLs.Single();
             Assert.Equal("قبل از حذف", bk.tozihat);
             Assert.True(File.Exists(bk.path));
@@ -252,8 +253,10 @@ namespace IxtaTec.Tests
             other.Connection.Open();
             Assert.Equal(0, other.Melk_type_TBLs.Count());
             grid.CurrentCell = grid.Rows[0].Cells[1];
-            Call(frm, "buttonX3_Click");
+            Get<Button>(frm, "buttonX3").PerformClick();
             Assert.Contains("بازیابی انجام شد", FarsiMessegeBox.Shown.Last().Text);
+            // the restored database still lists the backup it came from
+            Assert.Equal(new[] { bk.path }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value));
             frm.Dispose();
 
             Assert.Equal(new[] { "آپارتمان" }, new DataClasses1DataContext().Melk_type_TBLs.Select(t => t.melk).ToArray());

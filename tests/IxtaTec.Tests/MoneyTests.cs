@@ -158,6 +158,21 @@ namespace IxtaTec.Tests
                     finally { ReportViewer.PrintAnswer = null; }
                     Assert.Contains("F_JNBH = ده میلیون و نهصد هزار ریال ", ReportViewer.Printed.Last());
                 }
+
+                // the date-range search totals its own rows: none in last year
+                Tab(f, 1);
+                Get<NumericUpDown>(f, "sal1").Value--;
+                Get<NumericUpDown>(f, "sal2").Value--;
+                Click(f, "buttonX4");
+                Assert.Equal(new[] { "0", "0", "0" }, new[] { "labelX20", "labelX23", "labelX26" }.Select(l => Get<Control>(f, l).Text));
+
+                // the monthly report of this month totals the invoice
+                Tab(f, 2);
+                Get<ComboBox>(f, "comboBoxEx4").SelectedIndex = 0;
+                Get<NumericUpDown>(f, "numericUpDown2").Value = int.Parse(new Var_Class().DateC[0]);
+                Get<ComboBox>(f, "comboBox1").SelectedIndex = int.Parse(new Var_Class().DateC[1]) - 1;
+                Click(f, "buttonX5");
+                Assert.Equal(new[] { "10000000", "20000000", "2000000000" }, new[] { "labelX36", "labelX33", "labelX30" }.Select(l => Get<Control>(f, l).Text));
             }
         }
 
@@ -177,27 +192,23 @@ namespace IxtaTec.Tests
         [Fact]
         public void A_seller_saved_with_a_province_and_city_is_listed_and_edited()
         {
-            DataClasses1DataContext db = new DataClasses1DataContext();
-            db.EdareKOLs.InsertOnSubmit(new EdareKOL { EdareKOL_code = 1, EdareKOl_name = "تهران", Ostan_code = 1 });
-            db.EdareKOLs.InsertOnSubmit(new EdareKOL { EdareKOL_code = 2, EdareKOl_name = "اصفهان", Ostan_code = 2 });
-            db.Zones.InsertOnSubmit(new Zone { City_code = 11, City_name = "شمیرانات", Ostan_code = 1 });
-            db.Zones.InsertOnSubmit(new Zone { City_code = 21, City_name = "کاشان", Ostan_code = 2 });
-            db.SubmitChanges();
-
             using (Shops_FRM f = Open<Shops_FRM>())
             {
                 Set(f, "name", "حسن"); Set(f, "family", "رضایی"); Set(f, "mobile", "0912");
                 Get<ComboBox>(f, "hh").SelectedIndex = 0;
+                // the provinces and their centres ship with the database
                 Call(f, "textBoxX9_Enter");
-                Get<DataGridView>(f, "dataGridViewX2").CurrentCell = Get<DataGridView>(f, "dataGridViewX2").Rows[1].Cells[0];
+                DataGridView provinces = Get<DataGridView>(f, "dataGridViewX2");
+                Assert.Equal(31, provinces.Rows.Count);
+                provinces.CurrentCell = provinces.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "اصفهان").Cells[0];
                 Click(f, "buttonX1");
-                Assert.Equal(new[] { "21" }, Get<DataGridView>(f, "dataGridViewX3").Rows.Cast<DataGridViewRow>().Select(x => Convert.ToString(x.Cells[0].Value)));
+                Assert.Equal(new[] { "4" }, Get<DataGridView>(f, "dataGridViewX3").Rows.Cast<DataGridViewRow>().Select(x => Convert.ToString(x.Cells[0].Value)));
                 Click(f, "buttonX7");
                 Click(f, "buttonX8");
 
                 Tab(f, 1);
                 Click(f, "buttonX5");
-                Assert.Equal(new[] { "حقیقی", "حسن رضایی", "0912", "اصفهان", "کاشان" }, Row(f, "dataGridViewX1", 0).Where((c, i) => i == 1 || i == 2 || i > 5));
+                Assert.Equal(new[] { "حقیقی", "حسن رضایی", "0912", "اصفهان", "اصفهان" }, Row(f, "dataGridViewX1", 0).Where((c, i) => i == 1 || i == 2 || i > 5));
                 Set(f, "textBoxX13", "رضا");
                 Assert.Single(Get<DataGridView>(f, "dataGridViewX1").Rows.Cast<DataGridViewRow>());
                 Set(f, "textBoxX13", "زهرا");
@@ -210,7 +221,7 @@ namespace IxtaTec.Tests
                 Set(f, "mobile", "0935");
                 Click(f, "buttonX8");
                 Shop s = new DataClasses1DataContext().Shops.Single();
-                Assert.Equal(new object[] { "0935", "کاشان", 21m, 2m }, new object[] { s.mobile, s.City, s.Code_C, s.Code_O });
+                Assert.Equal(new object[] { "0935", "اصفهان", 4m, 4m }, new object[] { s.mobile, s.City, s.Code_C, s.Code_O });
             }
         }
     }

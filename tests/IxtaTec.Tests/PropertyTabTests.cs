@@ -152,8 +152,11 @@ namespace IxtaTec.Tests
             using (Show(uc))
             {
                 DataGridView owners = C<DataGridView>(uc, "dataGridViewX2");
-                owners.CurrentCell = owners.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "مالک قبلی").Cells[1];
-                Call(uc, "buttonX17_Click");
+                DataGridViewRow row = owners.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == "مالک قبلی");
+                owners.CurrentCell = row.Cells[1];
+                // The user double-clicks the owner's row.
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(owners, new object[] { new DataGridViewCellEventArgs(1, row.Index) });
                 Assert.Equal("02188887777", C<TextBox>(uc, "textBoxX2").Text);
                 Assert.Equal("09120000011", C<TextBox>(uc, "textBoxX3").Text);
             }

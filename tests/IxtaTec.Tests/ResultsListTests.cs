@@ -295,6 +295,11 @@ namespace IxtaTec.Tests
             Screen.Select(f, code);
             Assert.Equal("مریم", Get<Control>(f, "labelX92").Text);
 
+            // the row's sheet prints the area, the floor area and the listing's code
+            Screen.WhenOpen<printDR.printSingleFileFRM>(p => { });
+            Get<ToolStripMenuItem>(f, "toolStripMenuItem3").PerformClick();
+            Assert.Equal(new[] { "120", "100 متر", code.ToString() }, new[] { vc.PrintLable[5], vc.PrintLable[6], vc.PrintLable[31] });
+
             string address = null;
             Screen.WhenOpen<EditFile>(ef => address = Get<Control>(ef, "textBoxX5").Text);
             Call(f, "حذفToolStripMenuItem_Click");

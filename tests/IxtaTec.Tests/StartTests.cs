@@ -53,6 +53,20 @@ namespace IxtaTec.Tests
         }
 
         [Fact]
+        public void The_first_list_after_a_start_offers_the_binder_items_and_not_the_binder_removal()
+        {
+            // a binder's list was open before; the program then starts again with its shared state as at a start
+            vc.ZonID = 5;
+            typeof(Var_Class).TypeInitializer.Invoke(null, null);
+            MDIParent1 main = LogIn(Manager, "1234");
+            bool[] shown = null;
+            Screen.WhenOpen<SearchFRM>(f => shown = new[] { "ZonMenuItem", "toolStripMenuItem12", "ويرايشToolStripMenuItem" }.Select(i => Get<ToolStripMenuItem>(f, i).Available).ToArray());
+            Get<Button>(main, "buttonX9").PerformClick();
+            main.Dispose();
+            Assert.Equal(new[] { false, true, true }, shown);
+        }
+
+        [Fact]
         public void Another_user_logs_in_only_while_active_and_gets_the_manager_only_items_disabled()
         {
             DataClasses1DataContext db = new DataClasses1DataContext();

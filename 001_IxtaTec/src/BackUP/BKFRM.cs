@@ -71,13 +71,23 @@ namespace IxtaTec.BackUP
             string file = Path.Combine(folder, bank.Connection.Database + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".bak");
             try
             {
-                bank.ExecuteCommand("BACKUP DATABASE " + dbName() + " TO DISK = {0}", file);
+                // The row is written first, so that the backup holds its own row; a failed backup removes it.
                 BackupTBL bk = new BackupTBL();
                 bk.path = file;
                 bk.tozihat = textBoxX2.Text;
                 bk.datesabt = vc.Shamsi_Date() + " | " + DateTime.Now.ToString("HH:mm");
                 bank.BackupTBLs.InsertOnSubmit(bk);
                 bank.SubmitChanges();
+                try
+                {
+                    bank.ExecuteCommand("BACKUP DATABASE " + dbName() + " TO DISK = {0}", file);
+                }
+                catch
+                {
+                    bank.BackupTBLs.DeleteOnSubmit(bk);
+                    bank.SubmitChanges();
+                    throw;
+                }
                 fillGrid();
                 FarsiMessegeBox.Show("پشتیبان در فایل " + file + " ذخیره شد", "پشتیبان گیری", FMessegeBoxButtons.OK, FMessegeBoxIcons.Information);
             }

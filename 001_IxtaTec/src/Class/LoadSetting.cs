@@ -136,7 +136,7 @@ namespace IxtaTec.Class
         {
             try
             {
-                var QUIRY = from T in bank.AmlaK_Settings
+                var QUIRY = from T in new DataClasses1DataContext().AmlaK_Settings
                             where T.Code == 1
                             select T;
                 AmlaK_Setting vis = QUIRY.Single();

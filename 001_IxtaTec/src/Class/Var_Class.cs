@@ -16,7 +16,7 @@ namespace IxtaTec.Class
         public static decimal _EditCode;
         public static decimal _EditCode2;
         public static decimal _EditCode3;
-        public static decimal _zonID;
+        public static decimal _zonID = -1;
 
         public static string[] _ST = new string[50];     // برای جستجو
 

@@ -195,6 +195,7 @@ namespace IxtaTec.GUI
             this.dataGridViewX2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewX2.Size = new System.Drawing.Size(240, 150);
             this.dataGridViewX2.TabIndex = 2;
+            this.dataGridViewX2.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewX2_CellDoubleClick);
             // 
             // کد
             // 

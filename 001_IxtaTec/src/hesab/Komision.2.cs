@@ -121,6 +121,7 @@ namespace IxtaTec.hesab
                sal1.Value + "/" + mah1.Text + "/" + ruz1.Text,
                sal2.Value + "/" + mah2.Text + "/" + ruz2.Text, word[1].Trim());
                 this.fill();
+                this.hesab();
             }
             catch
             {
@@ -324,6 +325,7 @@ namespace IxtaTec.hesab
 
                 dataGridViewX2.DataSource = kc.SearchMoshaver3(word[1].Trim(), name_year);
                 fill2();
+                hesab2();
             }
             catch
             {

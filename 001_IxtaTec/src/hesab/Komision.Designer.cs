@@ -2295,9 +2295,9 @@ namespace IxtaTec.hesab
             this.groupBox1.Controls.Add(this.labelX25);
             this.groupBox1.Controls.Add(this.labelX26);
             this.groupBox1.Controls.Add(this.labelX27);
-            this.groupBox1.Location = new System.Drawing.Point(140, 596);
+            this.groupBox1.Location = new System.Drawing.Point(128, 596);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(620, 58);
+            this.groupBox1.Size = new System.Drawing.Size(630, 58);
             this.groupBox1.Visible = false;
             this.groupBox1.TabIndex = 1;
             this.groupBox1.Text = "جمع";
@@ -2305,7 +2305,7 @@ namespace IxtaTec.hesab
             // labelX19
             // 
             this.labelX19.BackColor = System.Drawing.Color.Transparent;
-            this.labelX19.Location = new System.Drawing.Point(527, 20);
+            this.labelX19.Location = new System.Drawing.Point(541, 20);
             this.labelX19.Name = "labelX19";
             this.labelX19.Size = new System.Drawing.Size(85, 23);
             this.labelX19.TabIndex = 0;
@@ -2315,9 +2315,9 @@ namespace IxtaTec.hesab
             // labelX20
             // 
             this.labelX20.BackColor = System.Drawing.Color.Transparent;
-            this.labelX20.Location = new System.Drawing.Point(467, 20);
+            this.labelX20.Location = new System.Drawing.Point(451, 20);
             this.labelX20.Name = "labelX20";
-            this.labelX20.Size = new System.Drawing.Size(57, 23);
+            this.labelX20.Size = new System.Drawing.Size(90, 23);
             this.labelX20.TabIndex = 1;
             this.labelX20.Text = "0";
             this.labelX20.TextAlignment = System.Drawing.StringAlignment.Center;
@@ -2325,7 +2325,7 @@ namespace IxtaTec.hesab
             // labelX21
             // 
             this.labelX21.BackColor = System.Drawing.Color.Transparent;
-            this.labelX21.Location = new System.Drawing.Point(432, 20);
+            this.labelX21.Location = new System.Drawing.Point(419, 20);
             this.labelX21.Name = "labelX21";
             this.labelX21.Size = new System.Drawing.Size(32, 23);
             this.labelX21.TabIndex = 2;
@@ -2335,7 +2335,7 @@ namespace IxtaTec.hesab
             // labelX22
             // 
             this.labelX22.BackColor = System.Drawing.Color.Transparent;
-            this.labelX22.Location = new System.Drawing.Point(324, 20);
+            this.labelX22.Location = new System.Drawing.Point(334, 20);
             this.labelX22.Name = "labelX22";
             this.labelX22.Size = new System.Drawing.Size(85, 23);
             this.labelX22.TabIndex = 3;
@@ -2345,9 +2345,9 @@ namespace IxtaTec.hesab
             // labelX23
             // 
             this.labelX23.BackColor = System.Drawing.Color.Transparent;
-            this.labelX23.Location = new System.Drawing.Point(264, 20);
+            this.labelX23.Location = new System.Drawing.Point(244, 20);
             this.labelX23.Name = "labelX23";
-            this.labelX23.Size = new System.Drawing.Size(57, 23);
+            this.labelX23.Size = new System.Drawing.Size(90, 23);
             this.labelX23.TabIndex = 4;
             this.labelX23.Text = "0";
             this.labelX23.TextAlignment = System.Drawing.StringAlignment.Center;
@@ -2355,7 +2355,7 @@ namespace IxtaTec.hesab
             // labelX24
             // 
             this.labelX24.BackColor = System.Drawing.Color.Transparent;
-            this.labelX24.Location = new System.Drawing.Point(229, 20);
+            this.labelX24.Location = new System.Drawing.Point(212, 20);
             this.labelX24.Name = "labelX24";
             this.labelX24.Size = new System.Drawing.Size(32, 23);
             this.labelX24.TabIndex = 5;
@@ -2365,7 +2365,7 @@ namespace IxtaTec.hesab
             // labelX25
             // 
             this.labelX25.BackColor = System.Drawing.Color.Transparent;
-            this.labelX25.Location = new System.Drawing.Point(121, 20);
+            this.labelX25.Location = new System.Drawing.Point(127, 20);
             this.labelX25.Name = "labelX25";
             this.labelX25.Size = new System.Drawing.Size(85, 23);
             this.labelX25.TabIndex = 6;
@@ -2375,9 +2375,9 @@ namespace IxtaTec.hesab
             // labelX26
             // 
             this.labelX26.BackColor = System.Drawing.Color.Transparent;
-            this.labelX26.Location = new System.Drawing.Point(61, 20);
+            this.labelX26.Location = new System.Drawing.Point(37, 20);
             this.labelX26.Name = "labelX26";
-            this.labelX26.Size = new System.Drawing.Size(57, 23);
+            this.labelX26.Size = new System.Drawing.Size(90, 23);
             this.labelX26.TabIndex = 7;
             this.labelX26.Text = "0";
             this.labelX26.TextAlignment = System.Drawing.StringAlignment.Center;
@@ -2385,7 +2385,7 @@ namespace IxtaTec.hesab
             // labelX27
             // 
             this.labelX27.BackColor = System.Drawing.Color.Transparent;
-            this.labelX27.Location = new System.Drawing.Point(26, 20);
+            this.labelX27.Location = new System.Drawing.Point(5, 20);
             this.labelX27.Name = "labelX27";
             this.labelX27.Size = new System.Drawing.Size(32, 23);
             this.labelX27.TabIndex = 8;
@@ -2405,9 +2405,9 @@ namespace IxtaTec.hesab
             this.groupBox2.Controls.Add(this.labelX29);
             this.groupBox2.Controls.Add(this.labelX30);
             this.groupBox2.Controls.Add(this.labelX31);
-            this.groupBox2.Location = new System.Drawing.Point(140, 596);
+            this.groupBox2.Location = new System.Drawing.Point(128, 596);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(620, 58);
+            this.groupBox2.Size = new System.Drawing.Size(630, 58);
             this.groupBox2.Visible = false;
             this.groupBox2.TabIndex = 2;
             this.groupBox2.Text = "جمع";
@@ -2415,7 +2415,7 @@ namespace IxtaTec.hesab
             // labelX35
             // 
             this.labelX35.BackColor = System.Drawing.Color.Transparent;
-            this.labelX35.Location = new System.Drawing.Point(527, 20);
+            this.labelX35.Location = new System.Drawing.Point(541, 20);
             this.labelX35.Name = "labelX35";
             this.labelX35.Size = new System.Drawing.Size(85, 23);
             this.labelX35.TabIndex = 0;
@@ -2425,9 +2425,9 @@ namespace IxtaTec.hesab
             // labelX36
             // 
             this.labelX36.BackColor = System.Drawing.Color.Transparent;
-            this.labelX36.Location = new System.Drawing.Point(467, 20);
+            this.labelX36.Location = new System.Drawing.Point(451, 20);
             this.labelX36.Name = "labelX36";
-            this.labelX36.Size = new System.Drawing.Size(57, 23);
+            this.labelX36.Size = new System.Drawing.Size(90, 23);
             this.labelX36.TabIndex = 1;
             this.labelX36.Text = "0";
             this.labelX36.TextAlignment = System.Drawing.StringAlignment.Center;
@@ -2435,7 +2435,7 @@ namespace IxtaTec.hesab
             // labelX37
             // 
             this.labelX37.BackColor = System.Drawing.Color.Transparent;
-            this.labelX37.Location = new System.Drawing.Point(432, 20);
+            this.labelX37.Location = new System.Drawing.Point(419, 20);
             this.labelX37.Name = "labelX37";
             this.labelX37.Size = new System.Drawing.Size(32, 23);
             this.labelX37.TabIndex = 2;
@@ -2445,7 +2445,7 @@ namespace IxtaTec.hesab
             // labelX32
             // 
             this.labelX32.BackColor = System.Drawing.Color.Transparent;
-            this.labelX32.Location = new System.Drawing.Point(324, 20);
+            this.labelX32.Location = new System.Drawing.Point(334, 20);
             this.labelX32.Name = "labelX32";
             this.labelX32.Size = new System.Drawing.Size(85, 23);
             this.labelX32.TabIndex = 3;
@@ -2455,9 +2455,9 @@ namespace IxtaTec.hesab
             // labelX33
             // 
             this.labelX33.BackColor = System.Drawing.Color.Transparent;
-            this.labelX33.Location = new System.Drawing.Point(264, 20);
+            this.labelX33.Location = new System.Drawing.Point(244, 20);
             this.labelX33.Name = "labelX33";
-            this.labelX33.Size = new System.Drawing.Size(57, 23);
+            this.labelX33.Size = new System.Drawing.Size(90, 23);
             this.labelX33.TabIndex = 4;
             this.labelX33.Text = "0";
             this.labelX33.TextAlignment = System.Drawing.StringAlignment.Center;
@@ -2465,7 +2465,7 @@ namespace IxtaTec.hesab
             // labelX34
             // 
             this.labelX34.BackColor = System.Drawing.Color.Transparent;
-            this.labelX34.Location = new System.Drawing.Point(229, 20);
+            this.labelX34.Location = new System.Drawing.Point(212, 20);
             this.labelX34.Name = "labelX34";
             this.labelX34.Size = new System.Drawing.Size(32, 23);
             this.labelX34.TabIndex = 5;
@@ -2475,7 +2475,7 @@ namespace IxtaTec.hesab
             // labelX29
             // 
             this.labelX29.BackColor = System.Drawing.Color.Transparent;
-            this.labelX29.Location = new System.Drawing.Point(121, 20);
+            this.labelX29.Location = new System.Drawing.Point(127, 20);
             this.labelX29.Name = "labelX29";
             this.labelX29.Size = new System.Drawing.Size(85, 23);
             this.labelX29.TabIndex = 6;
@@ -2485,9 +2485,9 @@ namespace IxtaTec.hesab
             // labelX30
             // 
             this.labelX30.BackColor = System.Drawing.Color.Transparent;
-            this.labelX30.Location = new System.Drawing.Point(61, 20);
+            this.labelX30.Location = new System.Drawing.Point(37, 20);
             this.labelX30.Name = "labelX30";
-            this.labelX30.Size = new System.Drawing.Size(57, 23);
+            this.labelX30.Size = new System.Drawing.Size(90, 23);
             this.labelX30.TabIndex = 7;
             this.labelX30.Text = "0";
             this.labelX30.TextAlignment = System.Drawing.StringAlignment.Center;
@@ -2495,7 +2495,7 @@ namespace IxtaTec.hesab
             // labelX31
             // 
             this.labelX31.BackColor = System.Drawing.Color.Transparent;
-            this.labelX31.Location = new System.Drawing.Point(26, 20);
+            this.labelX31.Location = new System.Drawing.Point(5, 20);
             this.labelX31.Name = "labelX31";
             this.labelX31.Size = new System.Drawing.Size(32, 23);
             this.labelX31.TabIndex = 8;
