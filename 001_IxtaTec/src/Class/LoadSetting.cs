@@ -9,8 +9,8 @@ using FMessegeBox;
 namespace IxtaTec.Class
 {
     /// <summary>
-    /// Wraps one LINQ to SQL data context for call logging, caller lookup, the dialling list and
-    /// loading the agency settings.
+    /// Wraps one LINQ to SQL data context for call logging, caller lookup and the dialling list;
+    /// the agency settings are read on a fresh context each time, so saved changes are seen.
     /// </summary>
     class LoadSetting
     {
