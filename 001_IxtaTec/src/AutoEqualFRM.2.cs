@@ -296,8 +296,16 @@ namespace IxtaTec
             vr.PrintLable[37] = labelX127.Text;
             vr.PrintLable[38] = labelX128.Text;
             vr.PrintLable[39] = labelX129.Text;
+            string state = "";
+            if (checkBoxX6.Checked)
+                state += "انبار دارد     ";
+            if (checkBoxX7.Checked)
+                state += "پارکینگ دارد     ";
+            vr.PrintLable[40] = state;
             vr.PrintLable[41] = labelX25.Text;
             vr.PrintLable[42] = (labelX138.Text=="دارد")?"قابلیت مشارکت در ساخت دارد":"";
+            vr.PrintLable[43] = labelX141.Text;
+            vr.PrintLable[44] = labelX123.Text;
            try{
            // Integer division of price by area, commas removed first. For example, "1,200,000,000"
            // / "120" gives "10000000". A zero or non-numeric value throws, and the catch leaves

@@ -487,13 +487,13 @@ namespace IxtaTec
         }
         private void buttonItem6_Click(object sender, EventArgs e)
         {
-            BKFRM frm = new BKFRM();
-            frm.ShowDialog();
+            using (BKFRM frm = new BKFRM())
+                frm.ShowDialog();
         }
         private void buttonItem5_Click(object sender, EventArgs e)
         {
-            BKFRM frm = new IxtaTec.BackUP.BKFRM();
-            frm.ShowDialog();
+            using (BKFRM frm = new IxtaTec.BackUP.BKFRM())
+                frm.ShowDialog();
         }
         private void buttonItem7_Click(object sender, EventArgs e)
         {
@@ -544,8 +544,8 @@ namespace IxtaTec
             {
                 if (li.IsAutoBackUpTrue() == "True" && vc.Utt._UserID == "مدیر املاک")
                 {
-                    IxtaTec.BackUP.BKFRM frm = new IxtaTec.BackUP.BKFRM();
-                    frm.ShowDialog();
+                    using (IxtaTec.BackUP.BKFRM frm = new IxtaTec.BackUP.BKFRM())
+                        frm.ShowDialog();
                 }
                 // The update offer appears only when textBox1 holds the quoted marker and button5
                 // is not red.

@@ -234,6 +234,17 @@ namespace IxtaTec.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "ixtatec-bk-" + Guid.NewGuid().ToString("N"));
             new admin_Class().InsertToMelkTYPE("آپارتمان");
+            DataClasses1DataContext db = new DataClasses1DataContext();
+            db.AmlaK_Settings.Single(t => t.Code == 1).Amlak_Name = "املاک نمونه";
+            db.SubmitChanges();
+
+            // the dialog opened from the main window is disposed once closed, not left to the finalizer
+            MDIParent1 main = LogIn(Manager, "1234");
+            BKFRM opened = null;
+            Screen.WhenOpen<BKFRM>(b => opened = b);
+            Call(main, "buttonItem6_Click");
+            Assert.True(opened.IsDisposed);
+            main.Dispose();
 
             BKFRM frm = Shown(new BKFRM());
             Get<TextBox>(frm, "textBoxX1").Text = folder;

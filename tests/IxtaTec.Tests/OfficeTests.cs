@@ -105,14 +105,19 @@ namespace IxtaTec.Tests
             db.AmlaK_Settings.Single(t => t.Code == 1).Amlak_Name = "املاک نمونه";
             db.SubmitChanges();
             new phonebook_class().insert("کامران نوری", "02188776655", "09123334444", "", "", "همکار", "", "");
+            new phonebook_class().insert("سارا احمدی", "02188770000", "09125556666", "", "", "مشتری", "", "");
 
             MDIParent1 main = LogIn(Manager, "1234");
 
-            // the caller-ID device writes the number it hears
+            // the caller-ID device writes the number it hears; two rings on two lines wait together
             db.NumberLists.InsertOnSubmit(new NumberList { line = 2, Number = "09123334444" });
+            db.SubmitChanges();
+            db.NumberLists.InsertOnSubmit(new NumberList { line = 1, Number = "09125556666" });
             db.SubmitChanges();
             Call(main, "timer1_Tick");
             Assert.Contains("کامران نوری", Get<Button>(main, "button4").Text);
+            Call(main, "timer1_Tick");
+            Assert.Contains("سارا احمدی", Get<Button>(main, "button4").Text);
             Assert.Empty(new DataClasses1DataContext().NumberLists);
             main.Dispose();
 
@@ -120,8 +125,7 @@ namespace IxtaTec.Tests
             {
                 frm.Show();
                 Application.DoEvents();
-                DataGridViewRow row = Get<DataGridView>(frm, "dataGridViewX1").Rows.Cast<DataGridViewRow>().Single();
-                Assert.Equal("09123334444", row.Cells[2].Value);
+                DataGridViewRow row = Get<DataGridView>(frm, "dataGridViewX1").Rows.Cast<DataGridViewRow>().Single(r => "09123334444".Equals(r.Cells[2].Value));
                 Assert.Equal("کامران نوری | همکار", row.Cells[3].Value);
                 Assert.Equal("2", row.Cells[1].Value);
             }

@@ -295,10 +295,24 @@ namespace IxtaTec.Tests
             Screen.Select(f, code);
             Assert.Equal("مریم", Get<Control>(f, "labelX92").Text);
 
-            // the row's sheet prints the area, the floor area and the listing's code
+            // a listing with 9 floors printed from the results list first
+            decimal other = Screen.Register("آپارتمان", "ونک", "رضا", "09126666666", "5000000000", "0", "0");
+            DataClasses1DataContext db = new DataClasses1DataContext();
+            db.MainMelk_TBLs.Single(t => t._MelkID == other).Tedad_KOL_Tabaghat = "9";
+            db.SubmitChanges();
+            vc.searchItem[0] = "70";
+            SearchFRM list = new SearchFRM();
+            list.Show();
+            Screen.Select(list, other);
+            Screen.WhenOpen<printDR.printSingleFileFRM>(p => { });
+            Call(list, "toolStripMenuItem3_Click");
+            list.Close();
+            Assert.Equal("9", vc.PrintLable[43]);
+
+            // the row's sheet prints the area, the floor area, the listing's code and its own floors
             Screen.WhenOpen<printDR.printSingleFileFRM>(p => { });
             Get<ToolStripMenuItem>(f, "toolStripMenuItem3").PerformClick();
-            Assert.Equal(new[] { "120", "100 متر", code.ToString() }, new[] { vc.PrintLable[5], vc.PrintLable[6], vc.PrintLable[31] });
+            Assert.Equal(new[] { "120", "100 متر", code.ToString(), "4" }, new[] { vc.PrintLable[5], vc.PrintLable[6], vc.PrintLable[31], vc.PrintLable[43] });
 
             string address = null;
             Screen.WhenOpen<EditFile>(ef => address = Get<Control>(ef, "textBoxX5").Text);

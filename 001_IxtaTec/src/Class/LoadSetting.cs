@@ -113,16 +113,15 @@ namespace IxtaTec.Class
             bank.SubmitChanges();
         }
         /// <summary>
-        /// Returns the list's row only when exactly one exists. An empty list or more than one row
-        /// yields null.
+        /// Returns the oldest waiting row (lowest ID), or null when the list is empty.
         /// </summary>
         public NumberList getTELNUM()
         {
             try
             {
                 NumberList telnum = new NumberList();
-                telnum =( from T in bank.NumberLists
-                             select T).Single();
+                telnum =( from T in bank.NumberLists orderby T.ID
+                             select T).First();
                 return telnum;
             }
             catch
