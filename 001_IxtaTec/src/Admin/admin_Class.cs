@@ -224,12 +224,13 @@ namespace IxtaTec.Admin
 
         public void DeleteToMahdudeAll(string stt)
         {
-            // This literal contains a space ("نا مشخص"), unlike the one in DeleteTomahdude, so the
-            // two methods compare against different text. int.Parse throws on a non-numeric stt
+            // Both spellings are kept, with a space ("نا مشخص") and without one as in
+            // DeleteTomahdude. int.Parse throws on a non-numeric stt
             // before anything is deleted.
             bank.Areas.DeleteAllOnSubmit(from T in bank.Areas
                                          where T.CityID == int.Parse(stt)
                                          && T.Desc != "نا مشخص"
+                                         && T.Desc != "نامشخص"
                                          select T);
             bank.SubmitChanges();
         }
