@@ -406,7 +406,7 @@ namespace IxtaTec
             {
                 DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)r.Cells[0];
                 // A null value means the row was never ticked and is skipped.
-                if (cell.Value == cell.FalseValue || cell.Value == null)
+                if (cell.Value == null || Equals(cell.Value, cell.FalseValue) || Equals(cell.Value, false))
                 {
                 }
                 else
