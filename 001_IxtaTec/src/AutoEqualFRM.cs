@@ -402,14 +402,14 @@ namespace IxtaTec
                 // p.code is the running print sequence starting at 1. It is not the property code
                 // held in column 1.
                 p.code = count;
-                // Cells 3, 5 and 9 to 12 are read without a guard, so a null value in any of them
-                // throws and nothing is printed. Cells 4, 6, 7 and 8 are wrapped, so a null there
+                // Cells 3, 5 and 9 to 12 are read with Convert.ToString, so a null value there
+                // gives an empty string. Cells 4, 6, 7 and 8 are wrapped, so a null there
                 // leaves that field at its default and the row still prints.
-                p.a1 = dataGridViewX1.Rows[i].Cells[3].Value.ToString();
+                p.a1 = Convert.ToString(dataGridViewX1.Rows[i].Cells[3].Value);
                 try { p.a2 = dataGridViewX1.Rows[i].Cells[4].Value.ToString(); }
                 catch
                 { }
-                p.a3 = dataGridViewX1.Rows[i].Cells[5].Value.ToString();
+                p.a3 = Convert.ToString(dataGridViewX1.Rows[i].Cells[5].Value);
                 try { p.a4 = dataGridViewX1.Rows[i].Cells[6].Value.ToString(); }
                 catch
                 { }
@@ -419,10 +419,10 @@ namespace IxtaTec
                 try { p.a6 = dataGridViewX1.Rows[i].Cells[8].Value.ToString(); }
                 catch
                 { }
-                p.a7 = dataGridViewX1.Rows[i].Cells[9].Value.ToString();
-                p.a8 = dataGridViewX1.Rows[i].Cells[10].Value.ToString();
-                p.a9 = dataGridViewX1.Rows[i].Cells[11].Value.ToString();
-                p.a10 = dataGridViewX1.Rows[i].Cells[12].Value.ToString();
+                p.a7 = Convert.ToString(dataGridViewX1.Rows[i].Cells[9].Value);
+                p.a8 = Convert.ToString(dataGridViewX1.Rows[i].Cells[10].Value);
+                p.a9 = Convert.ToString(dataGridViewX1.Rows[i].Cells[11].Value);
+                p.a10 = Convert.ToString(dataGridViewX1.Rows[i].Cells[12].Value);
 
                 MyList.Add(p);
 
