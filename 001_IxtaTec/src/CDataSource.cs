@@ -150,6 +150,10 @@ namespace IxtaTec
 			{
 				if ((this.__MaleKID != value))
 				{
+					if (this._Malek_TBL.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this.__MaleKID = value;
 					this.SendPropertyChanged("_MaleKID");
