@@ -31,9 +31,9 @@ namespace IxtaTec.Class
         /// </summary>
         public void AddLog(string Des)
         {
+            Log_TBL l = new Log_TBL();
             try
             {
-                Log_TBL l = new Log_TBL();
                 l.date = DateTime.Now;
                 l.DateS = Shamsi_Date();
                 l.Moshaver = vc.Utt._UserID;
@@ -46,6 +46,7 @@ namespace IxtaTec.Class
             }
             catch
             {
+                if (bank.GetChangeSet().Inserts.Contains(l)) bank.Log_TBLs.DeleteOnSubmit(l);
             }
         }
 
@@ -759,11 +760,10 @@ namespace IxtaTec.Class
                 M.MoavezeBa = moavezeba;
                 M.Moshrekat = false; if (mosharekat == "True") M.Moshrekat = true;
                 M.darsadmosharekat = darsadmosharekat;
-                // Unlike the insert, an empty gheymatmelk or tavanmali here throws, and the outer
-                // catch then discards the whole edit.
-                M.gheymatmelk = long.Parse(gheymatmelk);
+                // As in the insert, an empty or null gheymatmelk or tavanmali is stored as 0.
+                M.gheymatmelk = !string.IsNullOrEmpty(gheymatmelk) ? long.Parse(gheymatmelk) : 0;
                 M.tozihatmalek = tozihatmalek;
-                M.tavanmali = long.Parse(tavanmali);
+                M.tavanmali = !string.IsNullOrEmpty(tavanmali) ? long.Parse(tavanmali) : 0;
                 M.savabeghsakht = savabeghsakht;
                 M.tozihatsazande = tozihatsazande;
             
