@@ -12,6 +12,7 @@ namespace EDImageSystem
 
         private Stream streamToPrint;
         private string streamType;
+        private string remainingText;
 
         public PrintService()
         {
@@ -23,6 +24,7 @@ namespace EDImageSystem
             // These are kept in fields because the PrintPage handler reads them while Print runs.
             this.streamToPrint = streamToPrint;
             this.streamType = streamType;
+            this.remainingText = null;
             PrintDialog PrintDlg = new PrintDialog();
             PrintDlg.AllowSomePages = true;
             PrintDlg.ShowHelp = true;
@@ -46,11 +48,24 @@ namespace EDImageSystem
                     string aaaa = null;
                     Font font = new Font("Arial", 35, FontStyle.Regular);
 
-                    StreamReader ss = new StreamReader(streamToPrint);
-                    aaaa = ss.ReadToEnd();
+                    if (remainingText == null)
+                    {
+                        StreamReader ss = new StreamReader(streamToPrint);
+                        remainingText = ss.ReadToEnd();
+                    }
+                    aaaa = remainingText;
 
+                    int charsFitted, linesFilled;
+                    e.Graphics.MeasureString(aaaa, font, e.MarginBounds.Size,
+                        StringFormat.GenericTypographic, out charsFitted, out linesFilled);
                     e.Graphics.DrawString(aaaa, font, Brushes.Black,
-                    e.MarginBounds.X, e.MarginBounds.Y);
+                    e.MarginBounds, StringFormat.GenericTypographic);
+                    remainingText = aaaa.Substring(charsFitted);
+                    e.HasMorePages = charsFitted > 0 && remainingText.Length > 0;
+                    if (!e.HasMorePages)
+                    {
+                        remainingText = null;
+                    }
                     break;
                 case "image":
                     Image ii = Image.FromStream(streamToPrint);
