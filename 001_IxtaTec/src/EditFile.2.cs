@@ -57,8 +57,8 @@ namespace IxtaTec
             // non-numeric text throws.
             numericUpDown16.Value = (q.Tedad_KOL_Tabaghat !=null )? int.Parse(q.Tedad_KOL_Tabaghat):0;
             numericUpDown15.Value = (q.Tabaghe_darVahed !=null )? int.Parse (q.Tabaghe_darVahed):0;
-            // Only an empty string maps to 0 here.
-            numericUpDown19.Value = q.tedadkhab != "" ? int.Parse(q.tedadkhab) : 0;
+            // Null or an empty string maps to 0 here.
+            numericUpDown19.Value = !string.IsNullOrEmpty(q.tedadkhab) ? int.Parse(q.tedadkhab) : 0;
 
             comboBoxEx3.Text = q.Ostan;
             labelX81.Text = q._MelkID.ToString();
@@ -68,7 +68,7 @@ namespace IxtaTec
             textBoxX5.Text = q.Address;
             // Flags are stored as the strings "True"/"False". Any other value, null included,
             // loads as unchecked, and save writes them back in the same spelling.
-            checkBoxX51.Checked = q.GoInternet == "True" ? true : false;
+            checkBoxX51.Checked = q.GoInternet == "True" && vc.Utt.sendtoSite != false ? true : false;
             comboBoxEx25.Text = q.ViewFor;
             comboBoxEx26.Text = q.Ahamiat;
             karbari.Text  = q.Des1;
@@ -98,7 +98,7 @@ namespace IxtaTec
             comboBoxEx8.Text = d.GheymatWith;
             labelX70.Text = d.GheymatMetr.ToString();
             comboBoxEx7.Text = d.Tarakom;
-            numericUpDown7.Value = d.Hashiye.Value;
+            numericUpDown5.Value = d.Hashiye.Value;
             txtProNet2.Text = d.Mablaghrahn.ToString();
             txtProNet8.Text = d.Mablaghejare.ToString();
             txtProNet9.Text = d.Mablaghrahn2.ToString();
@@ -127,9 +127,8 @@ namespace IxtaTec
                 numericUpDown17.Value = int.Parse(q2.Bar_Metr);
             if (!string.IsNullOrEmpty(q2.Arz_Metr))
                 numericUpDown18.Value = int.Parse(q2.Arz_Metr);
-            // numericUpDown7 was already filled from Hashiye above. This later assignment decides
-            // what it shows when SenBana is set, and save sends numericUpDown7 as the building
-            // value.
+            // numericUpDown7 shows SenBana when it is set, and save sends numericUpDown7 as the
+            // building value.
             if (q2.SenBana.HasValue)
                 numericUpDown7.Value = q2.SenBana.Value;
             if (!string.IsNullOrEmpty(q2.TedadKolVahed))
