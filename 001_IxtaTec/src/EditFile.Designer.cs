@@ -169,7 +169,7 @@ namespace IxtaTec
             try
             {
                 comboBoxEx19.Text = dataGridViewX1.CurrentRow.Cells[3].Value.ToString();
-                numericUpDown12.Value = int.Parse(dataGridViewX1.CurrentRow.Cells[4].Value.ToString());
+                numericUpDown12.Value = int.Parse(dataGridViewX1.CurrentRow.Cells[4].Value.ToString() == "" ? "0" : dataGridViewX1.CurrentRow.Cells[4].Value.ToString());
                 numericUpDown13.Value = int.Parse(dataGridViewX1.CurrentRow.Cells[5].Value.ToString());
                 numericUpDown14.Value = int.Parse(dataGridViewX1.CurrentRow.Cells[6].Value.ToString());
                 comboBoxEx23.Text = dataGridViewX1.CurrentRow.Cells[7].Value.ToString();
