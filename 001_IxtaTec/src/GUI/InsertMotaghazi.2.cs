@@ -234,6 +234,8 @@ namespace IxtaTec.GUI
         private void buttonX17_Click(object sender, EventArgs e)
         {
             // Cells 0 to 3 of the selected row fill textBoxX1 to textBoxX4 in that order.
+            if (dataGridViewX2.CurrentRow == null)
+                return;
             textBoxX1.Text = dataGridViewX2.CurrentRow.Cells[0].Value.ToString();
             textBoxX2.Text = dataGridViewX2.CurrentRow.Cells[1].Value.ToString();
             textBoxX3.Text = dataGridViewX2.CurrentRow.Cells[2].Value.ToString();
