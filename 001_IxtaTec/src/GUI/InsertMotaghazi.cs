@@ -305,8 +305,15 @@ namespace IxtaTec.GUI
             // its designer state, which is how this button resets the whole screen. The lists that
             // are loaded at runtime come back with only their designer items, so they are filled
             // again below.
+            Control[] oldControls = Controls.Cast<Control>().ToArray();
+            System.ComponentModel.IContainer oldComponents = components;
             Controls.Clear();
             InitializeComponent();
+            BeginInvoke(new Action(() =>
+                {
+                    foreach (Control c in oldControls) c.Dispose();
+                    if (oldComponents != null && oldComponents != components) oldComponents.Dispose();
+                }));
             comboBoxEx3.Items.Clear();
 
             //{ Filling County & Item For Adding 
@@ -314,6 +321,7 @@ namespace IxtaTec.GUI
             {
                 comboBoxEx3.Items.Add(s);
             }
+            fillitems();
             // The state text is set only after the state list is filled, so it can match an item.
             // If that selects the item, comboBoxEx3_SelectedIndexChanged reloads the cities before
             // the saved city is applied on the next line. An empty saved value leaves the text as
