@@ -154,6 +154,7 @@ namespace IxtaTec.GUI
                     vc.searchItem[i] = null;
                 }
                 fillload();
+                fillusers();
             }
             catch { }
             tabControl1.SelectedTabIndex = 0;
@@ -208,6 +209,7 @@ namespace IxtaTec.GUI
                     vc.searchItem[i] = null;
                 }
                 fillload();
+                fillusers();
             }
             catch { }
             comboBoxEx2.Items.Clear();
@@ -243,8 +245,27 @@ namespace IxtaTec.GUI
                     vc.searchItem[i] = null;
                 }
                 fillload();
+                fillusers();
             }
             catch { }
+            comboBoxEx2.Items.Clear();
+            comboBoxEx2.Items.Add("همه موارد");
+            comboBoxEx11.Items.Clear();
+            comboBoxEx11.Items.Add("همه موارد");
+
+            comboBoxEx19.Items.Clear();
+            comboBoxEx19.Items.Add("همه موارد");
+
+            cBCB.Items.Clear();
+            cBCB.Items.Add("همه موارد");
+
+            foreach (string item in vc.Melktype)
+            {
+                comboBoxEx2.Items.Add(item);
+                comboBoxEx11.Items.Add(item);
+                comboBoxEx19.Items.Add(item);
+                cBCB.Items.Add(item);
+            }
             tabControl1.SelectedTabIndex = 3;
         }
 
@@ -260,6 +281,7 @@ namespace IxtaTec.GUI
                     vc.searchItem[i] = null;
                 }
                 fillload();
+                fillusers();
             }
             catch { }
             tabControl1.SelectedTabIndex = 2;
@@ -300,6 +322,7 @@ namespace IxtaTec.GUI
                 fillload();
                 // Only this reset also reloads the parameter lists filled by fillitems.
                 fillitems();
+                fillusers();
             }
             catch { }
             comboBoxEx2.Items.Clear();
@@ -392,21 +415,7 @@ namespace IxtaTec.GUI
             vc.JustMe = sc.retJUSTME();
             vc.ZonID = -1;
             fillload();
-            IxtaTec.Class.User_Class urc = new IxtaTec.Class.User_Class();
-            comboBoxEx24.Items.Clear();
-            foreach (string item in urc.RetUserId())
-            {
-                comboBoxEx24.Items.Add(item);
-            }
-            DRzonkan.Items.Clear();
-            // A blank first zone entry is selectable. buttonX16 ignores it because it requires
-            // non-empty text.
-            DRzonkan.Items.Add("");
-            foreach (string item in urc.RetZon())
-            {
-                DRzonkan.Items.Add(item);
-            }
-            DRzonkan.Text = "";
+            fillusers();
 
             comboBoxEx2.Items.Clear();
             comboBoxEx2.Items.Add("همه موارد");
@@ -736,10 +745,11 @@ namespace IxtaTec.GUI
 
         /// <summary>
         /// These three handlers keep the checkboxes mutually exclusive by clearing the other two.
-        /// They run on uncheck as well as check, and each one's change re-enters the others.
+        /// They act only when their own box becomes checked, so re-entered handlers change nothing.
         /// </summary>
         private void checkBoxX10_CheckedChanged(object sender, EventArgs e)
         {
+            if (!checkBoxX10.Checked) return;
             checkBoxX5.Checked = false;
             checkBoxX8.Checked = false;
 
@@ -747,6 +757,7 @@ namespace IxtaTec.GUI
 
         private void checkBoxX5_CheckedChanged(object sender, EventArgs e)
         {
+            if (!checkBoxX5.Checked) return;
             checkBoxX10.Checked = false;
             checkBoxX8.Checked = false;
 
@@ -754,9 +765,29 @@ namespace IxtaTec.GUI
 
         private void checkBoxX8_CheckedChanged(object sender, EventArgs e)
         {
+            if (!checkBoxX8.Checked) return;
             checkBoxX5.Checked = false;
             checkBoxX10.Checked = false;
 
+        }
+
+        private void fillusers()
+        {
+            IxtaTec.Class.User_Class urc = new IxtaTec.Class.User_Class();
+            comboBoxEx24.Items.Clear();
+            foreach (string item in urc.RetUserId())
+            {
+                comboBoxEx24.Items.Add(item);
+            }
+            DRzonkan.Items.Clear();
+            // A blank first zone entry is selectable. buttonX16 ignores it because it requires
+            // non-empty text.
+            DRzonkan.Items.Add("");
+            foreach (string item in urc.RetZon())
+            {
+                DRzonkan.Items.Add(item);
+            }
+            DRzonkan.Text = "";
         }
 
         protected override void Dispose(bool disposing)
