@@ -57,6 +57,8 @@ namespace IxtaTec.GUI
             // Rebuilding the controls resets every field for the next entry. Everything
             // InitializeComponent leaves empty has to be refilled below: the owner and state
             // lists, types, floors and default state/city.
+            foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                oldControl.Dispose();
             this.Controls.Clear();
             InitializeComponent();
             // -1 means no existing owner is selected.
