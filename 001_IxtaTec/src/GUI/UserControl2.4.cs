@@ -353,7 +353,10 @@ namespace IxtaTec.GUI
         {
             // Each amenity is appended followed by "-" as a separator. Ticking "A" then "B" gives
             // "A-B-".
-            textBoxX12.Text += checkBoxX15.Text + "-";
+            if (checkBoxX15.Checked)
+                textBoxX12.Text += checkBoxX15.Text + "-";
+            else
+                textBoxX12.Text = textBoxX12.Text.Replace(checkBoxX15.Text + "-", "");
         }
 
         private void checkBoxX56_CheckedChanged(object sender, EventArgs e)
@@ -528,7 +531,7 @@ namespace IxtaTec.GUI
 
         private void checkBoxX46_CheckedChanged(object sender, EventArgs e)
         {
-            if (checkBoxX6.Checked)
+            if (checkBoxX46.Checked)
             {
                 numericUpDown24.Visible = true;
                 labelX54.Visible = true;
