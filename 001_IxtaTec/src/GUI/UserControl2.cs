@@ -139,7 +139,7 @@ namespace IxtaTec.GUI
                 // they must change if that type's properties change. If any read fails, the
                 // editors are left partly filled and bo keeps its old value.
                 comboBoxEx19.Text = dataGridViewX1.CurrentRow.Cells[3].Value.ToString();
-                numericUpDown12.Value = int.Parse(dataGridViewX1.CurrentRow.Cells[4].Value.ToString());
+                numericUpDown12.Value = dataGridViewX1.CurrentRow.Cells[4].Value.ToString() == "" ? 0 : int.Parse(dataGridViewX1.CurrentRow.Cells[4].Value.ToString());
                 numericUpDown13.Value = int.Parse(dataGridViewX1.CurrentRow.Cells[5].Value.ToString());
                 numericUpDown14.Value = int.Parse(dataGridViewX1.CurrentRow.Cells[6].Value.ToString());
                 comboBoxEx23.Text = dataGridViewX1.CurrentRow.Cells[7].Value.ToString();
