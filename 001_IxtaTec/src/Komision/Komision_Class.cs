@@ -153,7 +153,7 @@ namespace IxtaTec.Komision
 
         /// <summary>
         /// Unlike the overload above, this one stamps sabtdate with today's date and takes the
-        /// settlement status from the caller. It does not set UserId.
+        /// settlement status from the caller. It also sets UserId.
         /// </summary>
         public void UpdateToKomision(decimal codee, string dates, double mablaghkol, string darsad, double mablaghkolmoshaver,
            double baghimande, double mablaghdaryafti, string jahat, string shomaregharardad, string name, string description,
@@ -174,6 +174,7 @@ namespace IxtaTec.Komision
             kom.MGdarsad = MGdarsad;
             kom.MGmablagh = decimal.Parse(MGmablagh.ToString());
             kom.description = description;
+            kom.UserId = userID;
             kom.sabtdate = Shamsi_Date();
             kom.tasviyeshode = tasviye;
             bank.SubmitChanges();
