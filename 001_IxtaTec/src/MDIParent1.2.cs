@@ -19,6 +19,8 @@ namespace IxtaTec
 {
     public partial class MDIParent1 : Form
     {
+       private int refreshTicks = 0;
+
        /// <summary>
        /// Fills the footer labels from one count array. Only entries 14 to 20 feed the reminder
        /// total. For example, a[14]=2, a[15]=1 and the rest zero give cntt1 = 3, and the button
@@ -376,10 +378,11 @@ namespace IxtaTec
         }
       
         /// <summary>
-        /// Runs once per tick and keeps its own tick counter, cntt. Every scheduled task below keys
-        /// off a modulus of cntt, and cntt is reset at 600, so it stays between 1 and 600 after the
-        /// first cycle. Any exception anywhere in the tick is swallowed and only replaces the
-        /// window title, and nothing here restores that title.
+        /// Runs once per tick and keeps its own tick counter, cntt. Every scheduled task below but
+        /// the data refresh, which counts refreshTicks, keys off a modulus of cntt, and cntt is
+        /// reset at 600, so it stays between 1 and 600 after the first cycle. Any exception
+        /// anywhere in the tick is swallowed and only replaces the window title, and nothing here
+        /// restores that title.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -394,7 +397,7 @@ namespace IxtaTec
                     // The reminder button alternates red and white on each tick while boo is set.
                     button1.BackColor = ((cntt % 2) == 0) ? Color.Red : Color.White;
                 }
-                if (cntt % 1200 == 0)
+                if (refreshTicks++ % 1200 == 0)
                 {
                     if (Isconnect2())
                         selectData();
@@ -693,14 +696,16 @@ namespace IxtaTec
         }
         /// <summary>
         /// The item text must start with a decimal id followed by '-'. For example, "12-North"
-        /// gives searchItem[1] = "12" and ZonID = 12. With nothing selected, Text is empty and
-        /// decimal.Parse throws. Nothing here catches that.
+        /// gives searchItem[1] = "12" and ZonID = 12. With nothing selected, or with no numeric
+        /// prefix, the double-click is ignored.
         /// </summary>
         private void listBox1_DoubleClick(object sender, EventArgs e)
         {
+            decimal zon;
+            if (!decimal.TryParse(listBox1.Text.Split('-')[0], out zon)) return;
             vc.searchItem[0] = "98";
             vc.searchItem[1] = listBox1.Text.Split('-')[0].ToString();
-            vc.ZonID = decimal.Parse(listBox1.Text.Split('-')[0].ToString());
+            vc.ZonID = zon;
             SearchFRM frm = new SearchFRM();
             frm.Show();
         }
