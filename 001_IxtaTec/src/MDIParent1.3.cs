@@ -85,7 +85,7 @@ namespace IxtaTec
                         }
                         else
                         {
-                            wr1 = new string[50];
+                            wr1 = new string[1];
                             wr1[0] = q1.Mantaghe;
                         }
                         int countmelk = 0;
