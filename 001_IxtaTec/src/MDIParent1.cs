@@ -484,10 +484,18 @@ namespace IxtaTec
                 {
                 }
 
-                listBox1.Items.Clear();
-                foreach (string st in us.RetZon())
+                try
                 {
-                    listBox1.Items.Add(st);
+                    // This has its own try so that a failure here does not skip the rights checks
+                    // below.
+                    listBox1.Items.Clear();
+                    foreach (string st in us.RetZon())
+                    {
+                        listBox1.Items.Add(st);
+                    }
+                }
+                catch
+                {
                 }
 
 
