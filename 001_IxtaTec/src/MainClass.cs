@@ -927,8 +927,8 @@ namespace IxtaTec
         {
             try
             {
-                // Any exception, including a parse failure or a missing row, is swallowed; nothing
-                // is saved and the caller is not told.
+                // Any exception, including a parse failure or a missing row, is passed on to the
+                // caller; nothing is saved.
                 MelkFor forr1 = (from T in bank.MelkFors where T._MelkID == melkid select T).Single();
 
                 forr1.MablaghForush = long.Parse(mablaghforush);
@@ -964,14 +964,14 @@ namespace IxtaTec
                 forr1.MoavezeBa = moavezeba;
                 forr1.Moshrekat = mosharekat == "True" ? true : false;
                 forr1.darsadmosharekat = darsadmosharekat;
-                forr1.gheymatmelk = long.Parse(gheymatmelk);
+                forr1.gheymatmelk = gheymatmelk != "" && gheymatmelk != null ? long.Parse(gheymatmelk) : 0;
                 forr1.tozihatmalek = tozihatmalek;
-                forr1.tavanmali = long.Parse(tavanmali);
+                forr1.tavanmali = tavanmali != "" && tavanmali != null ? long.Parse(tavanmali) : 0;
                 forr1.savabeghsakht = savabeghsakht;
                 forr1.tozihatsazande = tozihatsazande;
                 bank.SubmitChanges();
             }
-            catch {}
+            catch { throw; }
         }
         public decimal EditToMainmelk(string melkid, string melktype, string masahat, string masahattype, string zirbana, string tedadtabaghe, string ostan, 
             string city, string mahdude, string address, string typeSabt,string userID, string Gointernet,string OnInternet,string Baygany,string ViewFor,string Ahamiat
@@ -981,9 +981,9 @@ namespace IxtaTec
             // decimal.Parse runs inside the query expression; Single throws if the id is missing
             // or duplicated.
             MainMelk_TBL main = (from T in bank.MainMelk_TBLs where T._MelkID == decimal.Parse(melkid) select T).Single();
-            // Unlike insert, only "0" becomes null here; empty text throws FormatException, and so
-            // does an empty floor count below.
-            if (masahat == "0")
+            // As on insert, "0" or empty becomes null here, and an empty floor count below is
+            // stored as null.
+            if (masahat == "0" || masahat == "")
                 main.Masahat = null;
             else
                 main.Masahat = int.Parse(masahat);
@@ -992,7 +992,10 @@ namespace IxtaTec
                 main.Zirbana = null;
             else
                 main.Zirbana = int.Parse(zirbana);
-            main.TabagheCNT = int.Parse(tedadtabaghe);
+            if (tedadtabaghe == "")
+                main.TabagheCNT = null;
+            else
+                main.TabagheCNT = int.Parse(tedadtabaghe);
             if (tedadkhab == "0")
                 main.tedadkhab = "";
             else
