@@ -137,6 +137,10 @@ namespace IxtaTec
 				// no events.
 				if ((this.__MalekID != value))
 				{
+					if (this._Malek_TBL.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this.__MalekID = value;
 					this.SendPropertyChanged("_MalekID");
