@@ -136,7 +136,7 @@ namespace IxtaTec
 
                 // A row is taken when cell 0 holds something that is neither null nor the cell's
                 // FalseValue.
-                if (sendsms.Value != sendsms.FalseValue && sendsms.Value != null)
+                if (!Equals(sendsms.Value, sendsms.FalseValue) && sendsms.Value != null)
                 {
                     // Pair order is column 2 first, then column 1. Column 1 is the value other
                     // handlers parse as a decimal key.
@@ -238,10 +238,17 @@ namespace IxtaTec
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
             // These two slots are written before a new SearchFRM opens modally on top of this one.
+            var savedItems = vc.searchItem.ToArray();
+            var savedZonID = vc.ZonID;
             vc.searchItem[0] = "12";
             vc.searchItem[1] = dataGridViewX1.CurrentRow.Cells[1].Value.ToString();
             SearchFRM melk = new SearchFRM();
             melk.ShowDialog();
+            for (int i = 0; i < savedItems.Length; i++)
+            {
+                vc.searchItem[i] = savedItems[i];
+            }
+            vc.ZonID = savedZonID;
         }
 
         private void ارسالاینفایلبهگروههایدفترچهتلفنToolStripMenuItem_Click(object sender, EventArgs e)
@@ -332,7 +339,7 @@ namespace IxtaTec
             {
                 DataGridViewCheckBoxCell sendsms = (DataGridViewCheckBoxCell)row.Cells[0];
 
-                if (sendsms.Value != sendsms.FalseValue && sendsms.Value != null)
+                if (!Equals(sendsms.Value, sendsms.FalseValue) && sendsms.Value != null)
                 {
                     string[] val = new string[2];
                     val[0] = row.Cells[2].Value.ToString();
@@ -350,7 +357,7 @@ namespace IxtaTec
             {
                 DataGridViewCheckBoxCell sendsms = (DataGridViewCheckBoxCell)row.Cells[0];
 
-                if (sendsms.Value != sendsms.FalseValue && sendsms.Value != null)
+                if (!Equals(sendsms.Value, sendsms.FalseValue) && sendsms.Value != null)
                 {
                     string[] val = new string[2];
                     val[0] = row.Cells[2].Value.ToString();
@@ -670,7 +677,7 @@ namespace IxtaTec
                 {
                     DataGridViewCheckBoxCell sendsms = (DataGridViewCheckBoxCell)row.Cells[0];
 
-                    if (sendsms.Value != sendsms.FalseValue && sendsms.Value != null)
+                    if (!Equals(sendsms.Value, sendsms.FalseValue) && sendsms.Value != null)
                     {
                         string[] give = DRzonkan.Text.Split('-');
                         sc.AddZonKan(decimal.Parse(row.Cells[1].Value.ToString()),code);
@@ -697,7 +704,7 @@ namespace IxtaTec
                 {
                     DataGridViewCheckBoxCell sendsms = (DataGridViewCheckBoxCell)row.Cells[0];
 
-                    if (sendsms.Value != sendsms.FalseValue && sendsms.Value != null)
+                    if (!Equals(sendsms.Value, sendsms.FalseValue) && sendsms.Value != null)
                     {
                         string[] give = DRzonkan.Text.Split('-');
                         sc.AddZonKan(decimal.Parse(row.Cells[1].Value.ToString()),decimal.Parse(give[0]));
@@ -745,7 +752,7 @@ namespace IxtaTec
             {
                 DataGridViewCheckBoxCell sendsms = (DataGridViewCheckBoxCell)row.Cells[0];
 
-                if (sendsms.Value != sendsms.FalseValue && sendsms.Value != null)
+                if (!Equals(sendsms.Value, sendsms.FalseValue) && sendsms.Value != null)
                 {
                     string[] val = new string[2];
                     val[0] = row.Cells[2].Value.ToString();
@@ -768,7 +775,7 @@ namespace IxtaTec
             {
                 DataGridViewCheckBoxCell sendsms = (DataGridViewCheckBoxCell)row.Cells[0];
 
-                if (sendsms.Value != sendsms.FalseValue && sendsms.Value != null)
+                if (!Equals(sendsms.Value, sendsms.FalseValue) && sendsms.Value != null)
                 {
                     string[] val = new string[2];
                     val[0] = row.Cells[2].Value.ToString();
@@ -805,7 +812,7 @@ namespace IxtaTec
             {
                 DataGridViewCheckBoxCell sendsms = (DataGridViewCheckBoxCell)row.Cells[0];
 
-                if (sendsms.Value != sendsms.FalseValue && sendsms.Value != null)
+                if (!Equals(sendsms.Value, sendsms.FalseValue) && sendsms.Value != null)
                 {
                     string[] val = new string[2];
                     val[0] = row.Cells[2].Value.ToString();
