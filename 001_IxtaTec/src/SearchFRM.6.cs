@@ -129,7 +129,7 @@ namespace IxtaTec
             foreach (DataGridViewRow dgr in dataGridViewX1.Rows)
             {
                 DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)dgr.Cells[0];
-                if (cell.Value == cell.FalseValue || cell.Value == null)
+                if (cell.Value == null || Equals(cell.Value, cell.FalseValue) || Equals(cell.Value, false))
                 {
 
                 }
@@ -156,6 +156,7 @@ namespace IxtaTec
             {
                 return;
             }
+            dataGridViewX1.CurrentCell = dataGridViewX1.Rows[selectedRow].Cells[dataGridViewX1.CurrentCell.ColumnIndex];
             dataGridViewX1.Rows[selectedRow].Selected = true;
             n1 = decimal.Parse(dataGridViewX1.CurrentRow.Cells[1].Value.ToString());
             dataGridViewX1_Click(sender, e);
