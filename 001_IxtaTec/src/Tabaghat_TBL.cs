@@ -106,6 +106,10 @@ namespace IxtaTec
 				// that is already null raises no events.
 				if ((this.__MelkID != value))
 				{
+					if (this._MainMelk_TBL.HasLoadedOrAssignedValue)
+					{
+						throw new ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this.__MelkID = value;
 					this.SendPropertyChanged("_MelkID");
@@ -124,6 +128,10 @@ namespace IxtaTec
 			{
 				if ((this.__MalekID != value))
 				{
+					if (this._Malek_TBL.HasLoadedOrAssignedValue)
+					{
+						throw new ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this.__MalekID = value;
 					this.SendPropertyChanged("_MalekID");
