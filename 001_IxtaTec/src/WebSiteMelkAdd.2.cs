@@ -28,6 +28,11 @@ using IxtaTec.printDR;
             website_Connecting_TBL a = new website_Connecting_TBL();
             wt = wc.retWebSiteConnect();
             DataClassesDataContext dc = new DataClassesDataContext("Server=" + wt.server + ";Database=" + wt.databasename + ";Uid=" + wt.username + ";Password=" + wt.password + ";Connection Timeout=230");
+            // The website rows are looked up by the website ID n1 before any local insert, so a
+            // missing or duplicated row throws before anything is changed.
+            MainMelk_TBLW vm = dc.MainMelk_TBLWs.Single(T => T._MelkID == n1);
+            MelkForW vmf = dc.MelkForWs.Single(T => T._MelkID == n1);
+            MelkMoshakhasat_TBLW vmm = dc.MelkMoshakhasat_TBLWs.Single(T => T._MelkID == n1);
             MainClass ws = new MainClass();
             // The returned owner ID s1 is passed to every insert that follows, so the owner has to
             // be inserted first.
@@ -48,12 +53,6 @@ using IxtaTec.printDR;
 
             FarsiMessegeBox.Show("گزینه فوق با موفقیت درج گردید" + Environment.NewLine +
                 "کد ملک فوق جهت ویرایش :" + n.ToString(), "درج", FMessegeBoxButtons.OK, FMessegeBoxIcons.Info);
-            // Single uses n1, not the new local ID n, and throws if there is no matching website
-            // row or more than one. By then the local inserts above have already run and nothing
-            // has been deleted from the website.
-            MainMelk_TBLW vm = dc.MainMelk_TBLWs.Single(T => T._MelkID == n1);
-            MelkForW vmf = dc.MelkForWs.Single(T => T._MelkID == n1);
-            MelkMoshakhasat_TBLW vmm = dc.MelkMoshakhasat_TBLWs.Single(T => T._MelkID == n1);
 
             // The owner is texted only when the mobile number is exactly 11 characters long.
             // Otherwise the text is skipped without any message.
@@ -86,8 +85,7 @@ using IxtaTec.printDR;
             try
             {
                 // Any exception thrown in this block, including from reading the permission flag,
-                // falls back to column 4 of the grid's current row. That fallback throws if the
-                // grid has no current row.
+                // is reported as a permission refusal and the panel stays closed.
                 if (vc.Utt.SmSPanel.Value)
                 {
                     string mob = labelX95.Text;
@@ -104,14 +102,7 @@ using IxtaTec.printDR;
             }
             catch
             {
-                string mob = dataGridViewX1.CurrentRow.Cells[4].Value.ToString();
-                if (mob != "")
-                {
-                    groupPanel7.Visible = true;
-                    textBoxX8.Text = mob;
-                }
-                else
-                { FarsiMessegeBox.Show("شماره همراه  برای این گزینه ثبت نشده است", "خطا", FMessegeBoxButtons.OK, FMessegeBoxIcons.Warning); }
+                FarsiMessegeBox.Show("اجازه ارسال پیامک توسط مدیر از شما سلب شده است", "محدودیت دسترسی", FMessegeBoxButtons.OK, FMessegeBoxIcons.Warning);
             }
         }
 
