@@ -155,6 +155,8 @@ namespace IxtaTec
 
         private void dataGridViewX1_Click(object sender, EventArgs e)
         {
+            if (dataGridViewX1.CurrentRow == null)
+                return;
             idGetUpdate = dataGridViewX1.CurrentRow.Cells[9].Value.ToString();
             int melkId;
             // If the id cell does not parse, TryParse leaves melkId at 0. The video, picture and
@@ -316,6 +318,8 @@ namespace IxtaTec
             int webId = Convert.ToInt32(dataGridViewX1.CurrentRow.Cells["_ID"].Value);
             int malekId = Convert.ToInt32(dataGridViewX1.CurrentRow.Cells["_malekID"].Value);
             int typeId = Convert.ToInt32(dataGridViewX1.CurrentRow.Cells["type"].Value);
+            int webMelkId = Convert.ToInt32(dataGridViewX1.CurrentRow.Cells["Column7"].Value);
+            int webMalekId = Convert.ToInt32(dataGridViewX1.CurrentRow.Cells["Column8"].Value);
 
             AllTablesTableAdapter db = new AllTablesTableAdapter();
             db._Fill_By_FilesCode_With_TD(this.amlakDataSet.AllTables, webId, malekId, typeId);
@@ -324,7 +328,7 @@ namespace IxtaTec
 
             // The delete runs on its own thread and nothing waits for it. The grid row is removed
             // right after, whether or not the delete succeeds.
-            Thread thread = new Thread(delegate () { _db.ExecuteSQl("DELETE   from [_webMelkTBL] where  webID=" + webId + " and webMelkUd=" + malekId + " and webMalekID=" + typeId + ""); }
+            Thread thread = new Thread(delegate () { _db.ExecuteSQl("DELETE   from [_webMelkTBL] where  webID=" + webId + " and webMelkUd=" + webMelkId + " and webMalekID=" + webMalekId + ""); }
             );
             thread.Start();
 
@@ -592,6 +596,7 @@ WHERE     (Code = @code) AND (_Group = 'grpGoogle_Map')", UsersClass.constring, 
                             foreach (DataRow imdown1 in melk.Rows)
                             {
 
+                                kind_of_melk1.Clear();
                                 title = UsersClass.calss.getSqlString("SELECT  TOP 1 Title_ID  from [KeyMelk] where Kind_ID='" + Convert.ToInt32(imdown1["ID"]) + "' ", UsersClass.constring).ToString();
                                 web_kind = Convert.ToInt32(imdown1["ID"]);
 
@@ -746,8 +751,8 @@ WHERE     (Code = @code) AND (_Group = 'grpGoogle_Map')", UsersClass.constring, 
                                             // ک, so names typed with either keyboard produce the
                                             // same text in the message.
                                             string str1 = str.Replace("ي", "ی").Replace("ك", "ک");
-                                            this.dataGridViewX1.Rows[RowCount - 1].Cells[1].Value = Image.FromFile(Application.StartupPath + "\\Picture\\" + kind_of_melk1[0] + ".png");
-                                            this.dataGridViewX1.Rows[RowCount - 1].Cells[2].Value = " " + kind_of_melk1[2] + "  " + kind_of_melk1[3];
+                                            this.dataGridViewX1.Rows[RowCount - 1].Cells[1].Value = Image.FromFile(Application.StartupPath + "\\Picture\\" + kind_of_melk1[kind_of_melk1.Count - 2]);
+                                            this.dataGridViewX1.Rows[RowCount - 1].Cells[2].Value = " " + imdown2["Kind"] + "  " + Status;
                                             this.dataGridViewX1.Rows[RowCount - 1].Cells[3].Value = "" + title;
                                             this.dataGridViewX1.Rows[RowCount - 1].Cells[4].Value = address1;
                                             this.dataGridViewX1.Rows[RowCount - 1].Cells[5].Value = imdown["webURL"];
@@ -762,7 +767,7 @@ WHERE     (Code = @code) AND (_Group = 'grpGoogle_Map')", UsersClass.constring, 
                                             // One notice per matched combination is written
                                             // through UpdateMsg, naming the owner and the web data
                                             // id of the listing.
-                                            UsersClass.calss.UpdateMsg("" + kind_of_melk1[2] + " " + str1 + " این ملک " + kind_of_melk1[3] + " " + "با شماره فایل" + ":" + imdown["dataID"] + " از طریق وب سایت در سیستم نرم افزاری شما ثبت شد", kind_of_melk1[1].ToString(), web_type, web_kind, type, UsersClass.constring);
+                                            UsersClass.calss.UpdateMsg("" + imdown2["Kind"] + " " + str1 + " این ملک " + Status + " " + "با شماره فایل" + ":" + imdown["dataID"] + " از طریق وب سایت در سیستم نرم افزاری شما ثبت شد", kind_of_melk1[0].ToString(), web_type, web_kind, type, UsersClass.constring);
                                             }
                                         }
                                     }
@@ -782,17 +787,11 @@ WHERE     (Code = @code) AND (_Group = 'grpGoogle_Map')", UsersClass.constring, 
             gc.CloseOpenForm("packagewebsite");
             try
             {
-                // Cross-thread checks are switched off so PackageWebSite can be created on a
-                // worker thread. They are switched back on only if starting that thread throws.
-                Form.CheckForIllegalCrossThreadCalls = false;
-                Thread form = new Thread(
-                    delegate ()
-                    {
-                        PackageWebSite packageWeb = new PackageWebSite(gc.getobjects.topclass, gc.getobjects.slideBar);
-                        gc.AddOpenFormByName(packageWeb);
-                        packageWeb.BindAmlakSiteMelk(0);
-                    });
-                form.Start();
+                // PackageWebSite is created on the UI thread so it keeps a message loop.
+                // Cross-thread checks are switched back on if creating it throws.
+                PackageWebSite packageWeb = new PackageWebSite(gc.getobjects.topclass, gc.getobjects.slideBar);
+                gc.AddOpenFormByName(packageWeb);
+                packageWeb.BindAmlakSiteMelk(0);
             }
             catch
             {
@@ -884,7 +883,7 @@ WHERE     (Code = @code) AND (_Group = 'grpGoogle_Map')", UsersClass.constring, 
       "      " + row.Cells[2].Value.ToString() +
       "     " + row.Cells[6].Value.ToString() +
       "      " + row.Cells[4].Value.ToString() +
-      "      " + row.Cells[14].Value.ToString() + "\r\n";
+      "      " + row.Cells[7].Value.ToString() + "\r\n";
 
             }
             printPreviewDialog1.ShowDialog();
