@@ -434,17 +434,15 @@ namespace IxtaTec
         {
             try
             {
-                // The menu opens before the ID is read, so it still appears when the read below
-                // fails. Cursor.Position is in screen coordinates, which is what this Show
-                // overload expects.
-                if (e.Button == MouseButtons.Right)
-                    contextMenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
                 // The property ID comes from column 1, which fillHeaderText hides, and it is read
                 // on every click, left or right. If there is no current row or the cell is empty,
                 // ToString or Parse throws before the assignment. In that case n1 keeps the ID of
-                // the last row read successfully, or 0 if none was, and a later delete uses that
-                // value.
+                // the last row read successfully, or 0 if none was, and the menu is not shown.
                 n1 = decimal.Parse(dataGridViewX1.CurrentRow.Cells[1].Value.ToString());
+                // The menu opens only after the ID is read. Cursor.Position is in screen
+                // coordinates, which is what this Show overload expects.
+                if (e.Button == MouseButtons.Right)
+                    contextMenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
             }
             catch
             {
@@ -473,16 +471,17 @@ namespace IxtaTec
                     // All three lookups run before any delete, so a property missing from any of
                     // the three tables stops the operation before anything is removed. Single
                     // throws when no row matches and also when more than one does. Either way
-                    // control drops into the empty catch below and the user sees no message.
+                    // control drops into the catch below, which shows the error.
+                    dd.Connection.Open();
+                    dd.Transaction = dd.Connection.BeginTransaction();
                     var w2 = (from d in dd.MainMelk_TBLWs where d._MelkID == n1 select d).Single();
                     var w3 = (from d in dd.MelkForWs where d._MelkID == n1 select d).Single();
                     var w4 = (from d in dd.MelkMoshakhasat_TBLWs where d._MelkID == n1 select d).Single();
 
-                    // Each SubmitChanges call commits on its own, so the three deletions are not
-                    // one unit. If the second or third call throws, the rows already removed stay
-                    // removed, and the empty catch swallows the error. The order here (main
-                    // record, then specifications, then the remaining record) decides which rows
-                    // are left behind when a later call fails.
+                    // All SubmitChanges calls run in one transaction, committed only after the
+                    // third succeeds. If any call throws, the catch closes the connection, which
+                    // rolls back the rows already removed. The order here is main record, then
+                    // specifications, then the remaining record.
                     dd.MainMelk_TBLWs.DeleteOnSubmit(w2);
                     dd.SubmitChanges();
 
@@ -491,13 +490,19 @@ namespace IxtaTec
 
                     dd.MelkForWs.DeleteOnSubmit(w3);
                     dd.SubmitChanges();
+                    dd.Transaction.Commit();
+                    dd.Connection.Close();
 
                     // This runs only after all three submits succeed. Any failure above ends in
-                    // the catch with no message.
+                    // the catch, which shows the error.
                     FarsiMessegeBox.Show("فایل مورد نظر با موفقیت از وبسایت حذف شد");
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                dd.Connection.Close();
+                FarsiMessegeBox.Show(ex.Message, "خطا", FMessegeBoxButtons.OK, FMessegeBoxIcons.Error);
+            }
         }
     }
 }
