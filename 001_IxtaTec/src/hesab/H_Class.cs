@@ -311,9 +311,9 @@ namespace IxtaTec.hesab
             i.arzeshafzude = decimal.Parse(arzeshafzode);
             i.masmoolF = (mashmool == "True" ? true : false);
             i.mk10kh = (khadamat10 == "True" ? true : false);
-            // Unlike InsertTohazineN, CodeF is parsed with no empty check, so an empty invoice
-            // code throws here.
-            i.forush_code = decimal.Parse(CodeF);
+            // As in InsertTohazineN, the invoice code is set only when CodeF is not empty.
+            if (!string.IsNullOrEmpty(CodeF))
+                i.forush_code = decimal.Parse(CodeF);
             i.dateS = dat;
             i.type = type;
             i.darayi = decimal.Parse(darayi);
