@@ -34,6 +34,8 @@ namespace IxtaTec.hesab
         {
             // CurrentRow is null when the grid is empty, and cells are read by position, so column
             // order decides which value goes where.
+            if (dataGridViewX6.CurrentRow == null)
+                return;
             Code_Forush.Text = dataGridViewX6.CurrentRow.Cells[0].Value.ToString();
             groupPanel14.Visible = false;
             labelX50.Text = dataGridViewX6.CurrentRow.Cells[1].Value.ToString();
