@@ -436,7 +436,15 @@ namespace IxtaTec.hesab
             // Insert and submit happen together, so each successful call writes exactly one new
             // row.
             bank.Komision_TBLs.InsertOnSubmit(r);
-            bank.SubmitChanges();
+            try
+            {
+                bank.SubmitChanges();
+            }
+            catch
+            {
+                bank.Komision_TBLs.DeleteOnSubmit(r);
+                throw;
+            }
             
         }
         /// <summary>
@@ -539,9 +547,18 @@ namespace IxtaTec.hesab
         /// </summary>
         private void buttonX1_Click(object sender, EventArgs e)
         {
+            Control[] oldControls = this.Controls.Cast<Control>().ToArray();
+            IContainer oldComponents = components;
             this.Controls.Clear();
             InitializeComponent();
             Komision_Load(sender, e);
+            this.BeginInvoke(new Action(() =>
+            {
+                foreach (Control c in oldControls)
+                    c.Dispose();
+                if (oldComponents != null && oldComponents != components)
+                    oldComponents.Dispose();
+            }));
         }
 
     }
