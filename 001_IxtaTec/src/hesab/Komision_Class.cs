@@ -90,9 +90,8 @@ namespace IxtaTec.hesab
             DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
             DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
 
-            // This range filter ignores the advisor name argument and returns rows for every
-            // advisor.
-            var kar = bank.Komision_TBLs.Where(T => (T.dateS >= dt1 && T.dateS <= dt2)).OrderByDescending(T => T.code);
+            // This range filter returns rows of the given advisor only.
+            var kar = bank.Komision_TBLs.Where(T => (T.dateS >= dt1 && T.dateS <= dt2) && T.mshavername == moshavername).OrderByDescending(T => T.code);
             var result = (from T in kar
                           select new
                           {
