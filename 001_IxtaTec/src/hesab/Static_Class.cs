@@ -23,8 +23,8 @@ namespace IxtaTec.hesab
             h_tbl.date = dateee;
             // The Persian text is kept in date, and datee holds the same day converted to
             // Gregorian. The conversion returns "yyyy/MM/dd" (e.g. 1402/01/01 becomes 2023/03/21),
-            // which DateTime.Parse then reads under the current culture.
-            h_tbl.datee = DateTime.Parse(this.convertPersianCalenderToEnglishCalender(dateee));//miladii
+            // which DateTime.ParseExact then reads with the invariant culture.
+            h_tbl.datee = DateTime.ParseExact(this.convertPersianCalenderToEnglishCalender(dateee), "yyyy/MM/dd", CultureInfo.InvariantCulture);//miladii
             h_tbl.mablagh = decimal.Parse(hoghugh);
             h_tbl.description = des;
             // sabtdate holds the day the record was made, in Persian form, separately from the
@@ -43,7 +43,7 @@ namespace IxtaTec.hesab
         {
             hoghugh_TBL h_tbl = bank.hoghugh_TBLs.Single(T => T.code == Code);
             h_tbl.date = dateee;
-            h_tbl.datee = DateTime.Parse(this.convertPersianCalenderToEnglishCalender(dateee));//miladii
+            h_tbl.datee = DateTime.ParseExact(this.convertPersianCalenderToEnglishCalender(dateee), "yyyy/MM/dd", CultureInfo.InvariantCulture);//miladii
             h_tbl.mablagh = decimal.Parse(hoghugh);
             h_tbl.description = des;
             bank.SubmitChanges();
