@@ -76,7 +76,12 @@ namespace IxtaTec.hesab
             try
             {
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
+                {
+                    DataGridView.HitTestInfo hit = dataGridViewX2.HitTest(e.X, e.Y);
+                    if (hit.RowIndex >= 0)
+                        dataGridViewX2.CurrentCell = dataGridViewX2.Rows[hit.RowIndex].Cells[hit.ColumnIndex >= 0 ? hit.ColumnIndex : 0];
                     contextMenuStrip2.Show(MousePosition.X, MousePosition.Y);
+                }
                 // The menu is already shown when this reads the row. With no current row, the
                 // message appears and n2 keeps its earlier value.
                 n2 = decimal.Parse(dataGridViewX2.CurrentRow.Cells[0].Value.ToString());
@@ -162,7 +167,7 @@ namespace IxtaTec.hesab
             {
                 // With 1000 entered and persent at 9, txtProNet3 shows 90 and txtProNet4 shows
                 // 910. txtProNet4 reads txtProNet3, so this line must run first.
-                txtProNet3.Text = ((float)txtProNet2.TextValue * persent / 100).ToString();
+                txtProNet3.Text = ((decimal)txtProNet2.TextValue * (decimal)persent / 100).ToString();
                 txtProNet4.Text = (txtProNet2.TextValue - txtProNet3.TextValue).ToString();
 
             }
@@ -253,7 +258,7 @@ namespace IxtaTec.hesab
                 est1.MK10K = checkBoxX3.Checked;
                 est1.EstehlakAnbashte = decimal.Parse(estehlakAnbashte.TextValue.ToString());
                 est1.karidDateS = Sal12.Value.ToString() + "/" + Mah12.Text + "/" + Ruz12.Text;
-                est1.kharidDate = DateTime.Parse(Sal12.Value.ToString() + "/" + Mah12.Text + "/" + Ruz12.Text);
+                est1.kharidDate = new PersianCalendar().ToDateTime(int.Parse(Sal12.Value.ToString()), int.Parse(Mah12.Text), int.Parse(Ruz12.Text), 0, 0, 0, 0);
                 est1.mablagh = decimal.Parse(mablagh.TextValue.ToString());
                 est1.mailat = decimal.Parse(maliat.TextValue.ToString());
                 est1.maliYear = maliYear.Text;
@@ -274,18 +279,24 @@ namespace IxtaTec.hesab
             }
             else
             { 
-                 (from t in bank.Estehlaks where t.code == n3 select t).Single().Code_forushgah=decimal.Parse(Code_Forush.TextValue.ToString());
+                 decimal codeForushV = decimal.Parse(Code_Forush.TextValue.ToString());
+                 decimal anbashteV = decimal.Parse(estehlakAnbashte.TextValue.ToString());
+                 DateTime kharidDateV = new PersianCalendar().ToDateTime(int.Parse(Sal12.Value.ToString()), int.Parse(Mah12.Text), int.Parse(Ruz12.Text), 0, 0, 0, 0);
+                 decimal mablaghV = decimal.Parse(mablagh.TextValue.ToString());
+                 decimal maliatV = decimal.Parse(maliat.TextValue.ToString());
+                 decimal tedadV = decimal.Parse(tedad.TextValue.ToString());
+                 (from t in bank.Estehlaks where t.code == n3 select t).Single().Code_forushgah=codeForushV;
                  (from t in bank.Estehlaks where t.code == n3 select t).Single().Mashmool = checkBoxX4.Checked;
                  (from t in bank.Estehlaks where t.code == n3 select t).Single().MK10K = checkBoxX3.Checked;
-                 (from t in bank.Estehlaks where t.code == n3 select t).Single().EstehlakAnbashte = decimal.Parse(estehlakAnbashte.TextValue.ToString());
+                 (from t in bank.Estehlaks where t.code == n3 select t).Single().EstehlakAnbashte = anbashteV;
                  (from t in bank.Estehlaks where t.code == n3 select t).Single().karidDateS = Sal12.Value.ToString() + "/" + Mah12.Text + "/" + Ruz12.Text;
-                 (from t in bank.Estehlaks where t.code == n3 select t).Single().kharidDate = DateTime.Parse(Sal12.Value.ToString() + "/" + Mah12.Text + "/" + Ruz12.Text);
-                 (from t in bank.Estehlaks where t.code == n3 select t).Single().mablagh = decimal.Parse(mablagh.TextValue.ToString());
-                 (from t in bank.Estehlaks where t.code == n3 select t).Single().mailat = decimal.Parse(maliat.TextValue.ToString());
+                 (from t in bank.Estehlaks where t.code == n3 select t).Single().kharidDate = kharidDateV;
+                 (from t in bank.Estehlaks where t.code == n3 select t).Single().mablagh = mablaghV;
+                 (from t in bank.Estehlaks where t.code == n3 select t).Single().mailat = maliatV;
                  (from t in bank.Estehlaks where t.code == n3 select t).Single().maliYear = maliYear.Text;
                  (from t in bank.Estehlaks where t.code == n3 select t).Single().name = name.Text;
                  (from t in bank.Estehlaks where t.code == n3 select t).Single().selGroup = selgroup.Text;
-                 (from t in bank.Estehlaks where t.code == n3 select t).Single().tedad = decimal.Parse(tedad.TextValue.ToString());
+                 (from t in bank.Estehlaks where t.code == n3 select t).Single().tedad = tedadV;
                  (from t in bank.Estehlaks where t.code == n3 select t).Single().tozihat = tozihat.Text;
 
 
@@ -450,7 +461,12 @@ namespace IxtaTec.hesab
 
 
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
+                {
+                    DataGridView.HitTestInfo hit = dataGridViewX5.HitTest(e.X, e.Y);
+                    if (hit.RowIndex >= 0)
+                        dataGridViewX5.CurrentCell = dataGridViewX5.Rows[hit.RowIndex].Cells[hit.ColumnIndex >= 0 ? hit.ColumnIndex : 0];
                     contextMenuStrip3.Show(MousePosition.X, MousePosition.Y);
+                }
                 // With no current row, n3 keeps its earlier value, so a later edit still targets
                 // the previously selected record.
                 n3 = decimal.Parse(dataGridViewX5.CurrentRow.Cells[0].Value.ToString());
