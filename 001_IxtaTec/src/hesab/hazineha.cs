@@ -279,7 +279,7 @@ namespace IxtaTec.hesab
 
         /// <summary>
         /// Validation checks only amount, month and day, because the year control always holds a
-        /// value. Any exception, from parsing or from the data layer, is swallowed with no message.
+        /// value. Any exception, from parsing or from the data layer, is reported to the user.
         /// </summary>
         private void buttonX2_Click(object sender, EventArgs e)
         {
@@ -315,7 +315,9 @@ namespace IxtaTec.hesab
                 }
             }
             catch
-            { }
+            {
+                FMessegeBox.FarsiMessegeBox.Show("هزینه ثبت نشد", "خطا", FMessegeBox.FMessegeBoxButtons.OK, FMessegeBox.FMessegeBoxIcons.Error);
+            }
         }
 
         /// <summary>
@@ -439,9 +441,6 @@ namespace IxtaTec.hesab
             string[] s = ht.dateS.Split('/');
             Ruz.Text =s[2];
             mah.Text=s[1];
-            txtProNet2.Text = ht.arzeshafzude.ToString();
-            txtProNet3.Text = ht.darayi.ToString();
-            txtProNet4.Text = ht.avarez.ToString();
             sal.Value = int.Parse(s[0]);
             // Only these five fixed purposes are restored into the category combo. Any other
             // purpose goes to the free-text box, which is made visible for it.
@@ -452,9 +451,13 @@ namespace IxtaTec.hesab
             }
             else
             {
+                comboBoxEx1.Text = "سایر";
                 textBoxX1.Text = ht.babat;
                 textBoxX1.Visible = true;
             }
+            txtProNet2.Text = ht.arzeshafzude.ToString();
+            txtProNet3.Text = ht.darayi.ToString();
+            txtProNet4.Text = ht.avarez.ToString();
             bo = true;
             buttonX2.Text = "ویرایش";
         }
@@ -480,8 +483,8 @@ namespace IxtaTec.hesab
         }
 
         /// <summary>
-        /// Same checks as tab one, against the tab-two date and amount. Errors are again swallowed
-        /// with no message.
+        /// Same checks as tab one, against the tab-two date and amount. Errors are again reported
+        /// to the user.
         /// </summary>
         private void buttonX5_Click(object sender, EventArgs e)
         {
@@ -517,7 +520,9 @@ namespace IxtaTec.hesab
                 }
             }
             catch
-            { }
+            {
+                FMessegeBox.FarsiMessegeBox.Show("هزینه ثبت نشد", "خطا", FMessegeBox.FMessegeBoxButtons.OK, FMessegeBox.FMessegeBoxIcons.Error);
+            }
         }
     }
 }
