@@ -205,14 +205,15 @@ namespace IxtaTec
         }
 
         /// <summary>
-        /// Opens the SMS panel with the owner's mobile. If the lookup by owner id throws, it falls
-        /// back to the number in column 4 of the current row.
+        /// Opens the SMS panel with the owner's mobile. A permission flag with no value refuses, as
+        /// false does. If the lookup by owner id throws, it falls back to the number in column 4
+        /// of the current row.
         /// </summary>
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
             try
             {
-                if (vc.Utt.SmSPanel.Value)
+                if (vc.Utt.SmSPanel == true)
                 {
                     string mob = sc.Retmobile(decimal.Parse(dataGridViewX1.CurrentRow.Cells[2].Value.ToString()));
                     if (mob != "")

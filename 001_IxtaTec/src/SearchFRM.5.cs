@@ -199,9 +199,9 @@ namespace IxtaTec
         {
             try
             {
-                // If SmSPanel has no value, reading Value throws. The catch block then repeats the
-                // same phone check without the permission test.
-                if (vc.Utt.SmSPanel.Value == true)
+                // A SmSPanel with no value refuses, as false does. If reading the row throws, the
+                // catch block repeats the same phone check.
+                if (vc.Utt.SmSPanel == true)
                 {
                     // Column 4 holds the mobile number. An empty string means none is recorded.
                     string tel = dataGridViewX1.CurrentRow.Cells[4].Value.ToString();
