@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -75,7 +76,7 @@ namespace IxtaTec
             EnteghalSanad_TBL ent = new EnteghalSanad_TBL();
             try
             {
-                ent.date = DateTime.Parse(ec.convertPersianCalenderToEnglishCalender(txtProNet1.Text));
+                ent.date = DateTime.ParseExact(ec.convertPersianCalenderToEnglishCalender(txtProNet1.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             }
             catch
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.IO;
 using System.Net;
@@ -45,7 +46,7 @@ namespace IxtaTec
                     catch
                     {
 
-                        todayshamsi = DateTime.Parse("2010/4/4");
+                        todayshamsi = DateTime.ParseExact("2010/4/4", "yyyy/M/d", CultureInfo.InvariantCulture);
                     }
                     WebClient webClient = new WebClient();
                     Stream strm = webClient.OpenRead(Properties.Settings.Default.ServerAddressUrl);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using IxtaTec.Class;
@@ -65,7 +66,7 @@ namespace IxtaTec.Admin
             DateTime d;
             try
             {
-                d = DateTime.Parse(mc.convertPersianCalenderToEnglishCalender(maskedTextBox1.Text));
+                d = DateTime.ParseExact(mc.convertPersianCalenderToEnglishCalender(maskedTextBox1.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             }
             catch
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using IxtaTec.Class;
@@ -41,8 +42,8 @@ namespace IxtaTec.Admin
             DateTime d1, d2;
             try
             {
-                d1 = DateTime.Parse(mc.convertPersianCalenderToEnglishCalender(maskedTextBox1.Text));
-                d2 = DateTime.Parse(mc.convertPersianCalenderToEnglishCalender(maskedTextBox2.Text)).AddDays(1);
+                d1 = DateTime.ParseExact(mc.convertPersianCalenderToEnglishCalender(maskedTextBox1.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+                d2 = DateTime.ParseExact(mc.convertPersianCalenderToEnglishCalender(maskedTextBox2.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture).AddDays(1);
             }
             catch
             {

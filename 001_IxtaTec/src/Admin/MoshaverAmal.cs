@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -48,8 +49,8 @@ namespace IxtaTec.Admin
             DateTime d1, d2;
             try
             {
-                d1 = DateTime.Parse(mc.convertPersianCalenderToEnglishCalender(s1));
-                d2 = DateTime.Parse(mc.convertPersianCalenderToEnglishCalender(s2)).AddDays(1);
+                d1 = DateTime.ParseExact(mc.convertPersianCalenderToEnglishCalender(s1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+                d2 = DateTime.ParseExact(mc.convertPersianCalenderToEnglishCalender(s2), "yyyy/MM/dd", CultureInfo.InvariantCulture).AddDays(1);
             }
             catch
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using IxtaTec.Class;
@@ -79,7 +80,7 @@ namespace IxtaTec.Admin
             }
             try
             {
-                DateTime.Parse(mc.convertPersianCalenderToEnglishCalender(maskedTextBox1.Text));
+                DateTime.ParseExact(mc.convertPersianCalenderToEnglishCalender(maskedTextBox1.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
                 return true;
             }
             catch
@@ -110,7 +111,7 @@ namespace IxtaTec.Admin
             g.mablaghkomision = txtProNet4.TextValue.ToString();
             g.akhzgharardadtavasote = comboBoxEx3.Text;
             g.dateGharardadS = maskedTextBox1.Text;
-            g.dateGharardad = DateTime.Parse(mc.convertPersianCalenderToEnglishCalender(maskedTextBox1.Text));
+            g.dateGharardad = DateTime.ParseExact(mc.convertPersianCalenderToEnglishCalender(maskedTextBox1.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             g.tbegin = maskedTextBox2.MaskCompleted ? maskedTextBox2.Text : "";
             g.tend = maskedTextBox3.MaskCompleted ? maskedTextBox3.Text : "";
             g.CodeRahgiri = textBoxX12.Text;

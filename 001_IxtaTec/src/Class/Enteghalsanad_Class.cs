@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -136,8 +137,8 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable RetALLEnteghalDate(string d1,string d2)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(d1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(d2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(d1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(d2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             IQueryable asd;
             try
             {

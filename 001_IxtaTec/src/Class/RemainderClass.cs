@@ -118,7 +118,7 @@ namespace IxtaTec.Class
             Peygiry_TBLo.userID = Uid;
             Peygiry_TBLo.tozihat = tozihat;
             Peygiry_TBLo.SabtDate = Shamsi_Date();
-            Peygiry_TBLo.YadavariDare = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
+            Peygiry_TBLo.YadavariDare = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             Peygiry_TBLo.YadavariDateS = yadavaridate;
             // The log entry is written before SubmitChanges, so a failed insert still leaves a log
             // line. The other Insert methods log after submitting.
@@ -144,7 +144,7 @@ namespace IxtaTec.Class
             Peygiry_TBLo.viewFor = viewfor;
             Peygiry_TBLo.userID = Uid;
             Peygiry_TBLo.tozihat = tozihat;
-            Peygiry_TBLo.YadavariDare = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
+            Peygiry_TBLo.YadavariDare = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             Peygiry_TBLo.YadavariDateS = yadavaridate;
             mc.AddLog("ویرایش پیگیری  با نام  " + name);
             bank.SubmitChanges();
@@ -159,8 +159,8 @@ namespace IxtaTec.Class
         public IQueryable searchPeygiry(string date1, string date2, string uid)
         {
             mc.AddLog("جستجوی  پیگیری");
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             try
             {
                 // When vc.JustMeY is true, only the user's own rows and rows shared with the
@@ -180,7 +180,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchPeyGiryNow(string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(Shamsi_Date()));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(Shamsi_Date()), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             try
             {
@@ -198,7 +198,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchPeyGiryNow15(string ss, string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(ss));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(ss), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             try
             {
@@ -307,7 +307,7 @@ namespace IxtaTec.Class
             Molaghat_TBLo.userID = Uid;
             Molaghat_TBLo.tozihat = tozihat;
             Molaghat_TBLo.SabtDate = Shamsi_Date();
-            Molaghat_TBLo.YadavariDare = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
+            Molaghat_TBLo.YadavariDare = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             Molaghat_TBLo.YadavariDateS = yadavaridate;
             bank.Molaghat_TBLs.InsertOnSubmit(Molaghat_TBLo);
             bank.SubmitChanges();
@@ -330,7 +330,7 @@ namespace IxtaTec.Class
             Molaghat_TBLo.viewFor = viewfor;
             Molaghat_TBLo.userID = Uid;
             Molaghat_TBLo.tozihat = tozihat;
-            Molaghat_TBLo.YadavariDare = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
+            Molaghat_TBLo.YadavariDare = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             Molaghat_TBLo.YadavariDateS = yadavaridate;
             bank.SubmitChanges();
             mc.AddLog("ویرایش  ملاقات  با نام  " + name);
@@ -342,8 +342,8 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchMolaghat(string date1, string date2, string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             try
             {
                 var Emp = from T in bank.Molaghat_TBLs
@@ -360,7 +360,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchMolaghattNow(string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(Shamsi_Date()));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(Shamsi_Date()), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             try
             {
@@ -378,7 +378,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchMolaghattNow15(string ss, string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(ss));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(ss), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             try
             {
                 var Emp = from T in bank.Molaghat_TBLs
@@ -465,8 +465,8 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchYaddasht(string date1, string date2, string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             try
             {
                 var Emp = from T in bank.Yaddasht_TBLs
@@ -484,7 +484,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchYaddashtNow(string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(Shamsi_Date()));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(Shamsi_Date()), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             try
             {
@@ -502,7 +502,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchYaddashtNow15(string ss, string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(ss));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(ss), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             try
             {
@@ -526,7 +526,7 @@ namespace IxtaTec.Class
             Yaddasht_TBLo.ViewFor = viewfor;
             Yaddasht_TBLo.UserId = Uid;
             Yaddasht_TBLo.SabtDate = Shamsi_Date();
-            Yaddasht_TBLo.YadavariDate = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
+            Yaddasht_TBLo.YadavariDate = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             Yaddasht_TBLo.YadavariDateS = yadavaridate;
             bank.Yaddasht_TBLs.InsertOnSubmit(Yaddasht_TBLo);
             bank.SubmitChanges();
@@ -544,7 +544,7 @@ namespace IxtaTec.Class
             Yaddasht_TBLo.Tozihat = tozihat;
             Yaddasht_TBLo.ViewFor = viewfor;
             Yaddasht_TBLo.UserId = Uid;
-            Yaddasht_TBLo.YadavariDate = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
+            Yaddasht_TBLo.YadavariDate = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             Yaddasht_TBLo.YadavariDateS = yadavaridate;
             bank.SubmitChanges();
             mc.AddLog("ویرایش  یاداشت  با تاریخ   " + yadavaridate);
@@ -570,7 +570,7 @@ namespace IxtaTec.Class
             Chek_TBLo._UserId = Uid;
             Chek_TBLo.tozihat = tozihat;
             Chek_TBLo.SabtDate = Shamsi_Date();
-            Chek_TBLo.yadavariDate = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
+            Chek_TBLo.yadavariDate = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             Chek_TBLo.yadavariDateS = yadavaridate;
             bank.Chek_TBLs.InsertOnSubmit(Chek_TBLo);
             bank.SubmitChanges();
@@ -594,7 +594,7 @@ namespace IxtaTec.Class
             Chek_TBLo.ViewFor = viewfor;
             Chek_TBLo._UserId = Uid;
             Chek_TBLo.tozihat = tozihat;
-            Chek_TBLo.yadavariDate = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
+            Chek_TBLo.yadavariDate = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             Chek_TBLo.yadavariDateS = yadavaridate;
             bank.SubmitChanges();
             mc.AddLog("ویرایش  چک  به تاریخ   " + yadavaridate);
@@ -617,8 +617,8 @@ namespace IxtaTec.Class
             SarResidEjare_TBLo._userID = Uid;
             SarResidEjare_TBLo.tozihat = tozihat;
             SarResidEjare_TBLo.sabtDate = Shamsi_Date();
-            SarResidEjare_TBLo.YadavariDate = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
-            SarResidEjare_TBLo.sarresidDate = DateTime.Parse(convertPersianCalenderToEnglishCalender(sarresidate));
+            SarResidEjare_TBLo.YadavariDate = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            SarResidEjare_TBLo.sarresidDate = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(sarresidate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             // Throws if the input is shorter than 10 characters. By then the conversions above
             // have already parsed the same prefix.
             SarResidEjare_TBLo.YadavariDateS = yadavaridate.Substring(0, 10);
@@ -633,8 +633,8 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchSaresid(string date1, string date2, string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             try
             {
                 var Emp = from T in bank.SarResidEjare_TBLs
@@ -685,8 +685,8 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchCheck(string date1, string date2, string Typee, string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             try
             {
                 var Emp = from T in bank.Chek_TBLs
@@ -705,7 +705,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchCheckNow(string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(Shamsi_Date()));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(Shamsi_Date()), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             try
             {
@@ -725,7 +725,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchCheckNextDay(string uid,int day)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(Shamsi_Date()));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(Shamsi_Date()), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             try
             {
@@ -743,7 +743,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchCheckNow15(string ss, string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(ss));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(ss), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             try
             {
@@ -762,8 +762,8 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchSaresid1(string date1, string date2, string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             try
             {
                 var Emp = from T in bank.SarResidEjare_TBLs
@@ -782,7 +782,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable searchSaresid2(string date1,  string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             try
             {
@@ -802,7 +802,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable ShowNowsSarresid(string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(Shamsi_Date()));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(Shamsi_Date()), "yyyy/MM/dd", CultureInfo.InvariantCulture);
        
 
             try
@@ -822,7 +822,7 @@ namespace IxtaTec.Class
         /// </summary>
         public IQueryable ShowNowsyadavaridate(string uid)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(Shamsi_Date()));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(Shamsi_Date()), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
 
             try
@@ -1022,8 +1022,8 @@ namespace IxtaTec.Class
             SarResidEjare_TBLo.ViewFor = viewfor;
             SarResidEjare_TBLo._userID = Uid;
             SarResidEjare_TBLo.tozihat = tozihat;
-            SarResidEjare_TBLo.YadavariDate = DateTime.Parse(convertPersianCalenderToEnglishCalender(yadavaridate));
-            SarResidEjare_TBLo.sarresidDate = DateTime.Parse(convertPersianCalenderToEnglishCalender(sarresidate));
+            SarResidEjare_TBLo.YadavariDate = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(yadavaridate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            SarResidEjare_TBLo.sarresidDate = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(sarresidate), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             SarResidEjare_TBLo.YadavariDateS = yadavaridate.Substring(0, 10);
             SarResidEjare_TBLo.SarresidDateS = sarresidate.Substring(0,10);
 
@@ -1110,9 +1110,9 @@ namespace IxtaTec.Class
             {
                 Day = "0" + Day;
             }
-            // Returns a Gregorian "yyyy/MM/dd" string that callers feed straight into
-            // DateTime.Parse. Parsing that text follows the current culture, so the round trip
-            // depends on the machine's culture accepting this order. Example: "1402/01/01" gives
+            // Returns a Gregorian "yyyy/MM/dd" string that callers read with DateTime.ParseExact
+            // in the invariant culture, so the round trip holds on a machine whose calendar is
+            // the Persian one too. Example: "1402/01/01" gives
             // "2023/03/21".
             return Year + "/" + Month + "/" + Day;
         }

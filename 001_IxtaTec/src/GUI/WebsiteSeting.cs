@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -643,7 +644,7 @@ namespace IxtaTec.GUI
                 }
                 catch (Exception)
                 {
-                    q3 = DateTime.Parse("2060/4/4");
+                    q3 = DateTime.ParseExact("2060/4/4", "yyyy/M/d", CultureInfo.InvariantCulture);
                 }
 
                 website_Connecting_TBL wc = new website_Connecting_TBL();

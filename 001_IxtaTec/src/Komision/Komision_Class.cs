@@ -63,7 +63,7 @@ namespace IxtaTec.Komision
             kom.date = dates;
             // dateS is the Gregorian midnight of the Persian date, e.g. "1402/05/10" gives
             // 2023/08/01.
-            kom.dateS = DateTime.Parse(convertPersianCalenderToEnglishCalender(dates));
+            kom.dateS = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(dates), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             // The double goes through its string form into decimal, so Parse reads it with the
             // current culture.
             kom.mablaghkol = decimal.Parse(mablaghkol.ToString());
@@ -107,7 +107,7 @@ namespace IxtaTec.Komision
             // max().
             var kom = bank.Kom_TBLs.Single(T => T.code == codee);
             kom.date = dates;
-            kom.dateS = DateTime.Parse(convertPersianCalenderToEnglishCalender(dates));
+            kom.dateS = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(dates), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             kom.mablaghkol = decimal.Parse(mablaghkol.ToString());
             kom.darsad = darsad;
             kom.mablaghMoshaver = decimal.Parse(mablaghkolmoshaver.ToString());
@@ -161,7 +161,7 @@ namespace IxtaTec.Komision
         {
             var kom = bank.Kom_TBLs.Single(T => T.code == codee);
             kom.date = dates;
-            kom.dateS = DateTime.Parse(convertPersianCalenderToEnglishCalender(dates));
+            kom.dateS = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(dates), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             kom.mablaghkol = decimal.Parse(mablaghkol.ToString());
             kom.darsad = darsad;
             kom.mablaghMoshaver = decimal.Parse(mablaghkolmoshaver.ToString());
@@ -257,8 +257,8 @@ namespace IxtaTec.Komision
         /// </summary>
         public IQueryable SearchMoshaver2(string date1, string date2, string moshavername)
         {
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             var hazine = bank.Kom_TBLs.Where(T => T.UserId == moshavername && (T.dateS >= dt1 && T.dateS <= dt2)).OrderByDescending(T => T.code);
             var items = (from T in hazine
                          select new
@@ -381,7 +381,7 @@ namespace IxtaTec.Komision
         /// Splits the first 10 characters on '/'. ToDateTime takes (year, month, day), so the first
         /// segment is used as the year and the third as the day despite the variable names. For
         /// example, "1402/05/10" gives "2023/08/01". The output is padded yyyy/MM/dd, which the
-        /// callers pass to DateTime.Parse.
+        /// callers pass to DateTime.ParseExact.
         /// </summary>
         public string convertPersianCalenderToEnglishCalender(string date)
         {

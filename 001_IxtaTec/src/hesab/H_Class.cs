@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 
 namespace IxtaTec.hesab
@@ -41,7 +42,7 @@ namespace IxtaTec.hesab
             // dates keeps the Persian text as typed, trimmed to "yyyy/MM/dd", while date holds the
             // Gregorian value used by the range and today searches.
             i.dates = dateTS.Substring(0, 10);
-            i.date = DateTime.Parse(convertPersianCalenderToEnglishCalender(dateTS));
+            i.date = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(dateTS), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             i.user_id = vc.Utt._UserID;
             
             
@@ -60,7 +61,7 @@ namespace IxtaTec.hesab
             x.type = type;
             x.babat = babat;
             x.dates = dateTS.Substring(0, 10);
-            x.date = DateTime.Parse(convertPersianCalenderToEnglishCalender(dateTS));
+            x.date = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(dateTS), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             // An edit overwrites sabtdate with today's Persian date followed by " و ", so an
             // edited row shows a different sabtdate from an unedited one.
             x.sabtdate = Shamsi_Date()+" و ";
@@ -164,8 +165,8 @@ namespace IxtaTec.hesab
         {
             // These parses run outside the try, so a badly formed date throws to the caller
             // instead of returning null.
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             try
             {
                 var y = from T in bank.Bedehkar_TBLs
@@ -236,7 +237,7 @@ namespace IxtaTec.hesab
 
         public void InsertTohazine(string dat, string type, string mablagh, string babat, string tozihat,string maliat,string darayi,string avarez,string Uid)
         {
-            DateTime dt = DateTime.Parse(convertPersianCalenderToEnglishCalender(dat));
+            DateTime dt = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(dat), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             hazineh_TBL i = new hazineh_TBL();
             i.date = dt;
             i.dateS = dat;
@@ -257,7 +258,7 @@ namespace IxtaTec.hesab
         /// is not empty, so expenses without an invoice keep it unset.
         /// </summary>
         public void InsertTohazineN(string dat, string type, string mablagh, string babat, string tozihat,string maliat, string darayi, string avarez, string arzeshafzode, string mashmool, string khadamat10, string CodeF, string Uid)        {
-            DateTime dt = DateTime.Parse(convertPersianCalenderToEnglishCalender(dat));
+            DateTime dt = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(dat), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             hazineh_TBL i = new hazineh_TBL();
             i.date = dt;
             i.op3 = Uid;
@@ -288,7 +289,7 @@ namespace IxtaTec.hesab
         }
         public void EditTohazine(decimal id,string dat, string type, string mablagh, string babat, string tozihat,string maliat,string darayi,string avarez, string Uid)
         {
-            DateTime dt = DateTime.Parse(convertPersianCalenderToEnglishCalender(dat));
+            DateTime dt = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(dat), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             var i = (from T in bank.hazineh_TBLs where T.id == id select T).Single();
             i.date = dt;
             i.op3 = Uid;
@@ -304,7 +305,7 @@ namespace IxtaTec.hesab
         }
         public void EditTohazineN(decimal id, string dat, string type, string mablagh, string babat, string tozihat, string maliat, string darayi, string avarez, string arzeshafzode, string mashmool, string khadamat10, string CodeF, string Uid)
         {
-            DateTime dt = DateTime.Parse(convertPersianCalenderToEnglishCalender(dat));
+            DateTime dt = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(dat), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             var i = (from T in bank.hazineh_TBLs where T.id == id select T).Single();
             i.date = dt;
             i.op3 = Uid;
@@ -386,8 +387,8 @@ namespace IxtaTec.hesab
             // strings against "", so an empty bound drops that filter instead of defaulting to
             // today.
             DateTime dt1 =DateTime.Now.Date, dt2 = DateTime.Now.Date;
-            try { dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1)); } catch { }
-            try { dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));} catch { }
+            try { dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture); } catch { }
+            try { dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);} catch { }
             try
             {
                 var y = from T in bank.hazineh_TBLs
@@ -466,7 +467,7 @@ namespace IxtaTec.hesab
             // Input is "yyyy/MM/dd" in the Persian calendar, possibly followed by more text; only
             // the first 10 characters are split, so the parts must be zero-padded to keep the
             // slash positions. Output is the Gregorian date as "yyyy/MM/dd", which callers pass to
-            // DateTime.Parse.
+            // DateTime.ParseExact.
             string[] vs = date.Substring(0, 10).Split('/');
             int day = Int32.Parse(vs[2]);
             int month = Int32.Parse(vs[1]);

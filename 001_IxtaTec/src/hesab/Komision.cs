@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -375,9 +376,9 @@ namespace IxtaTec.hesab
             s = moshaver.Text.Split('-');
             Komision_TBL r = new Komision_TBL();
             r.date = sal.Value + "/" + mah.Text + "/" + Ruz.Text;
-            // The date is built as year/month/day and converted, then parsed with the current
+            // The date is built as year/month/day and converted, then parsed with the invariant
             // culture. A conversion result that does not parse throws before anything is inserted.
-            r.dateS = DateTime.Parse(kc.convertPersianCalenderToEnglishCalender(sal.Value + "/" + mah.Text + "/" + Ruz.Text));
+            r.dateS = DateTime.ParseExact(kc.convertPersianCalenderToEnglishCalender(sal.Value + "/" + mah.Text + "/" + Ruz.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             r.jahat = jahat.Text;
             r.mshavername = s[0];
             r.sh_hologram = sh_hologram.Text;
@@ -386,7 +387,7 @@ namespace IxtaTec.hesab
             // Only a full 10-character date is converted. Otherwise T1_dateS is left at its
             // default on the new row.
             if (T1_date.Text.Length == 10)
-                r.T1_dateS = DateTime.Parse(kc.convertPersianCalenderToEnglishCalender(T1_date.Text));
+                r.T1_dateS = DateTime.ParseExact(kc.convertPersianCalenderToEnglishCalender(T1_date.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             r.T1_family = T1_family.Text;
             r.T1_father = T1_father.Text;
             r.T1_hamrah = T1_hamrah.Text;
@@ -408,7 +409,7 @@ namespace IxtaTec.hesab
             r.T2_address = T2_address.Text;
             r.T2_date = T2_date.Text;
             if(T2_date.Text.Length==10)
-                r.T2_dateS = DateTime.Parse(kc.convertPersianCalenderToEnglishCalender(T2_date.Text));
+                r.T2_dateS = DateTime.ParseExact(kc.convertPersianCalenderToEnglishCalender(T2_date.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             r.T2_family = T2_family.Text;
             r.T2_father = T2_father.Text;
             r.T2_hamrah = T2_hamrah.Text;
@@ -458,7 +459,7 @@ namespace IxtaTec.hesab
             s = moshaver.Text.Split('-');
             Komision_TBL r = bank.Komision_TBLs.Single(T => T.code == this.n1);
             r.date = sal.Value + "/" + mah.Text + "/" + Ruz.Text;
-            r.dateS = DateTime.Parse(kc.convertPersianCalenderToEnglishCalender(sal.Value + "/" + mah.Text + "/" + Ruz.Text));
+            r.dateS = DateTime.ParseExact(kc.convertPersianCalenderToEnglishCalender(sal.Value + "/" + mah.Text + "/" + Ruz.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             r.jahat = jahat.Text;
             r.mshavername = s[0];
             r.sh_hologram = sh_hologram.Text;
@@ -467,7 +468,7 @@ namespace IxtaTec.hesab
             // When the date mask is incomplete, T1_dateS keeps the value the row already had, so
             // it can disagree with the T1_date text just saved.
             if (T1_date.Text.Length == 10)
-                r.T1_dateS = DateTime.Parse(kc.convertPersianCalenderToEnglishCalender(T1_date.Text));
+                r.T1_dateS = DateTime.ParseExact(kc.convertPersianCalenderToEnglishCalender(T1_date.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             r.T1_family = T1_family.Text;
             r.T1_father = T1_father.Text;
             r.T1_hamrah = T1_hamrah.Text;
@@ -487,7 +488,7 @@ namespace IxtaTec.hesab
             r.T2_date = T2_date.Text;
             // Same rule as T1: an incomplete T2_date leaves the stored T2_dateS unchanged.
             if (T2_date.Text.Length == 10)
-                r.T2_dateS = DateTime.Parse(kc.convertPersianCalenderToEnglishCalender(T2_date.Text));
+                r.T2_dateS = DateTime.ParseExact(kc.convertPersianCalenderToEnglishCalender(T2_date.Text), "yyyy/MM/dd", CultureInfo.InvariantCulture);
             r.T2_family = T2_family.Text;
             r.T2_father = T2_father.Text;
             r.T2_hamrah = T2_hamrah.Text;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Linq;
 using IxtaTec.Class;
@@ -87,8 +88,8 @@ namespace IxtaTec.hesab
         {
             // Both bounds are converted at midnight, so rows on date2 later than 00:00 fall
             // outside the range unless dateS holds dates only.
-            DateTime dt1 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date1));
-            DateTime dt2 = DateTime.Parse(convertPersianCalenderToEnglishCalender(date2));
+            DateTime dt1 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date1), "yyyy/MM/dd", CultureInfo.InvariantCulture);
+            DateTime dt2 = DateTime.ParseExact(convertPersianCalenderToEnglishCalender(date2), "yyyy/MM/dd", CultureInfo.InvariantCulture);
 
             // This range filter returns rows of the given advisor only.
             var kar = bank.Komision_TBLs.Where(T => (T.dateS >= dt1 && T.dateS <= dt2) && T.mshavername == moshavername).OrderByDescending(T => T.code);
@@ -215,7 +216,7 @@ namespace IxtaTec.hesab
             if (d.ToString().Length == 1)
                 d = "0" + d;       
        
-            // The output "yyyy/MM/dd" is what DateTime.Parse reads in SearchMoshaver2.
+            // The output "yyyy/MM/dd" is what DateTime.ParseExact reads in SearchMoshaver2.
             date = y + "/" + m + "/" + d;
 
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 
 namespace IxtaTec.hesab
@@ -19,7 +20,7 @@ namespace IxtaTec.hesab
         /// </summary>
         public DateTime Date(string date)
         {
-            return DateTime.Parse(hc.convertPersianCalenderToEnglishCalender(date));
+            return DateTime.ParseExact(hc.convertPersianCalenderToEnglishCalender(date), "yyyy/MM/dd", CultureInfo.InvariantCulture);
         }
 
         /// <summary>
