@@ -61,6 +61,7 @@ namespace IxtaTec.Tests
             {
                 Get<ComboBox>(f, "comboBoxEx1").SelectedIndex = 1;
                 Set(f, "txtProNet12", "1500000");
+                Set(f, "txtProNet2", "135000");
                 Set(f, "textBoxX2", "قبض آذر");
                 Get<ComboBox>(f, "comboBoxEx3").SelectedIndex = 0;
                 Click(f, "buttonX2");
@@ -80,8 +81,13 @@ namespace IxtaTec.Tests
                 Click(f, "buttonX7");
                 Assert.Empty(Get<DataGridView>(f, "dataGridViewX3").Rows.Cast<DataGridViewRow>());
 
+                // loaded for editing while another purpose is picked, it keeps its VAT
                 Tab(f, 0);
+                Get<ComboBox>(f, "comboBoxEx1").SelectedIndex = 2;
                 Pick(f, "dataGridViewX1", 0, "dataGridViewX1_MouseClick");
+                Call(f, "حذفToolStripMenuItem_Click");
+                Assert.Equal(135000m, Get<TextBoxtest.TxtProNet>(f, "txtProNet2").TextValue);
+
                 Call(f, "ويرايشToolStripMenuItem_Click");
                 Assert.Empty(Get<DataGridView>(f, "dataGridViewX1").Rows.Cast<DataGridViewRow>());
                 Assert.Empty(new DataClasses1DataContext().hazineh_TBLs);
@@ -159,8 +165,15 @@ namespace IxtaTec.Tests
                     Assert.Contains("F_JNBH = ده میلیون و نهصد هزار ریال ", ReportViewer.Printed.Last());
                 }
 
-                // the date-range search totals its own rows: none in last year
+                // the date-range search totals the chosen consultant's rows only
+                DataClasses1DataContext db = new DataClasses1DataContext();
+                db.Komision_TBLs.InsertOnSubmit(new Komision_TBL { mshavername = "مشاور دیگر", dateS = r.dateS, gh1 = 1, gh2 = 1, Mkomision = 1 });
+                db.SubmitChanges();
                 Tab(f, 1);
+                Click(f, "buttonX4");
+                Assert.Equal(new[] { "10000000", "20000000", "2000000000" }, new[] { "labelX20", "labelX23", "labelX26" }.Select(l => Get<Control>(f, l).Text));
+
+                // and none in last year
                 Get<NumericUpDown>(f, "sal1").Value--;
                 Get<NumericUpDown>(f, "sal2").Value--;
                 Click(f, "buttonX4");

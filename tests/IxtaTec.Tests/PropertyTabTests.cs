@@ -189,5 +189,17 @@ namespace IxtaTec.Tests
                 list.Close();
             }
         }
+
+        [Fact]
+        public void Ticking_another_unit_count_moves_the_tick_to_it()
+        {
+            Search sr = new Search();
+            using (Show(sr))
+            {
+                C<CheckBox>(sr, "checkBoxX10").Checked = true;
+                C<CheckBox>(sr, "checkBoxX5").Checked = true;
+                Assert.Equal(new[] { false, true, false }, new[] { "checkBoxX10", "checkBoxX5", "checkBoxX8" }.Select(b => C<CheckBox>(sr, b).Checked));
+            }
+        }
     }
 }

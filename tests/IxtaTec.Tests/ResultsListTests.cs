@@ -136,6 +136,21 @@ namespace IxtaTec.Tests
         }
 
         [Fact]
+        public void A_row_ticked_and_unticked_is_not_filed_in_the_binder()
+        {
+            decimal ticked = Screen.Register("آپارتمان", "ونک", "مینا", "09120000021", "5000000000", "0", "0");
+            decimal unticked = Screen.Register("آپارتمان", "ونک", "نادر", "09120000022", "6000000000", "0", "0");
+            SearchFRM f = Open("70");
+            foreach (DataGridViewRow r in Grid(f).Rows.Cast<DataGridViewRow>().Where(r => r.Cells[1].Value.ToString() == ticked.ToString() || r.Cells[1].Value.ToString() == unticked.ToString()))
+                r.Cells[0].Value = true;
+            Grid(f).Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == unticked.ToString()).Cells[0].Value = false;
+            Get<Control>(f, "DRzonkan").Text = "زونکن ونک";
+            Call(f, "buttonX16_Click");
+            Assert.Equal(new decimal?[] { ticked }, new DataClasses1DataContext().ZonItem_TBLs.Where(t => t.MelkId == ticked || t.MelkId == unticked).Select(t => t.MelkId).ToArray());
+            f.Close();
+        }
+
+        [Fact]
         public void Archive_and_restore_move_a_property_between_the_lists()
         {
             decimal code = Screen.Register("ویلا", "نیاوران", "رضا", "09130000000", "9000000000", "0", "0");
