@@ -48,7 +48,7 @@ namespace IxtaTec.Tests
             vc.searchItem[45] = "همه موارد";
         }
 
-        /// <summary>newProffesionalSearch with all 45 slots, as SearchFRM.2.cs passes them.</summary>
+        /// <summary>newProffesionalSearch with all 45 slots, as SearchFRM.Load.cs passes them.</summary>
         List<decimal> Search()
         {
             string[] s = vc.searchItem;
@@ -114,7 +114,7 @@ namespace IxtaTec.Tests
             decimal code = Screen.Register("مغازه", "ونک", "کاوه", "09121000006", "3000000000", "0", "0");
             decimal malek = new DataClasses1DataContext().MainMelk_TBLs.Single(t => t._MelkID == code)._MalekID.Value;
 
-            // SearchFRM.3.cs: labelX92 = RetMalek[0], labelX95 = RetMalek[2], labelX8 = RetMainMelk[0],
+            // SearchFRM.RowDetails.cs: labelX92 = RetMalek[0], labelX95 = RetMalek[2], labelX8 = RetMainMelk[0],
             // labelX64 = RetMamele[0].
             string[] owner = sc.RetMalek(malek);
             Assert.Equal("کاوه", owner[0]);

@@ -1,8 +1,0 @@
-using System.Windows.Forms;
-
-namespace IxtaTec
-{
-    public partial class SearchFRM : Form
-    {
-    }
-}
