@@ -15,7 +15,10 @@ namespace IxtaTec.Tests
     /// </summary>
     public class DialogTests : DbTest
     {
-        readonly Var_Class vc = Screen.Login();
+        readonly Var_Class vc;
+
+        // Logs in after DbTest has pointed the program at this class's database.
+        public DialogTests() { vc = Screen.Login(); }
 
         SearchFRM Open(string mode)
         {
