@@ -207,8 +207,8 @@ namespace IxtaTec
 
         private void buttonX4_Click(object sender, EventArgs e)
         {
-            string ss = textBoxX15.Text.Trim();
-            if (ss == "")
+            string title = textBoxX15.Text.Trim();
+            if (title == "")
             {
                 FarsiMessegeBox.Show("عنوان را وارد کنید", "اطلاعات پایه", FMessegeBoxButtons.OK, FMessegeBoxIcons.Warning);
                 return;
@@ -220,18 +220,18 @@ namespace IxtaTec
             }
             switch (comboBoxEx4.SelectedIndex)
             {
-                case 0: ad.InsertToMelkTYPE(ss); break;
-                case 1: ad.InsertToOstan(ss); break;
-                case 2: ad.InsertToCity((int)comboBoxEx5.SelectedValue, ss); break;
-                case 3: ad.InsertTomahdude(ss, comboBoxEx6.SelectedValue.ToString()); break;
+                case 0: ad.InsertToMelkTYPE(title); break;
+                case 1: ad.InsertToOstan(title); break;
+                case 2: ad.InsertToCity((int)comboBoxEx5.SelectedValue, title); break;
+                case 3: ad.InsertTomahdude(title, comboBoxEx6.SelectedValue.ToString()); break;
             }
             refresh();
         }
 
         private void buttonX5_Click(object sender, EventArgs e)
         {
-            string ss = textBoxX15.Text.Trim();
-            if (dataGridViewX1.CurrentRow == null || ss == "")
+            string title = textBoxX15.Text.Trim();
+            if (dataGridViewX1.CurrentRow == null || title == "")
             {
                 FarsiMessegeBox.Show("یک سطر را انتخاب و عنوان را وارد کنید", "اطلاعات پایه", FMessegeBoxButtons.OK, FMessegeBoxIcons.Warning);
                 return;
@@ -239,10 +239,10 @@ namespace IxtaTec
             decimal id = decimal.Parse(dataGridViewX1.CurrentRow.Cells[0].Value.ToString());
             switch (comboBoxEx4.SelectedIndex)
             {
-                case 0: ad.EditToMelkTYPE(id, ss); break;
-                case 1: ad.EditToOstan1(id, ss); break;
-                case 2: ad.EditToCity(id, ss); break;
-                case 3: ad.EditToMahdude(id, ss); break;
+                case 0: ad.EditToMelkTYPE(id, title); break;
+                case 1: ad.EditToOstan1(id, title); break;
+                case 2: ad.EditToCity(id, title); break;
+                case 3: ad.EditToMahdude(id, title); break;
             }
             refresh();
         }

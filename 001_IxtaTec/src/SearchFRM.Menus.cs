@@ -660,7 +660,7 @@ namespace IxtaTec
 
         private void buttonX16_Click(object sender, EventArgs e)
         {
-            bool dd = false;
+            bool filed = false;
             // Text without "-" is treated as a new binder title. The binder is inserted before any
             // rows are checked, so it remains even when none are ticked.
             if (!DRzonkan.Text.Contains("-"))
@@ -681,10 +681,10 @@ namespace IxtaTec
                     {
                         string[] give = DRzonkan.Text.Split('-');
                         sc.AddZonKan(decimal.Parse(row.Cells[1].Value.ToString()),code);
-                        dd = true;
+                        filed = true;
                     }
                 }
-                if (dd)
+                if (filed)
                 {
                     FarsiMessegeBox.Show("زونکن شما با موفقیت ایجاد شد", "زونکن", FMessegeBoxButtons.OK, FMessegeBoxIcons.Accept);
                 }
@@ -708,10 +708,10 @@ namespace IxtaTec
                     {
                         string[] give = DRzonkan.Text.Split('-');
                         sc.AddZonKan(decimal.Parse(row.Cells[1].Value.ToString()),decimal.Parse(give[0]));
-                        dd = true;
+                        filed = true;
                     }
                 }
-                if (dd)
+                if (filed)
                 {
                     FarsiMessegeBox.Show("زونکن شما با موفقیت ایجاد شد", "زونکن", FMessegeBoxButtons.OK, FMessegeBoxIcons.Accept);
                 }

@@ -218,11 +218,11 @@ namespace IxtaTec
             {
                 if (vc.Utt.SmSPanel.Value)
                 {
-                    string sss = sc.Retmobile(decimal.Parse(dataGridViewX1.CurrentRow.Cells[2].Value.ToString()));
-                    if (sss != "")
+                    string mob = sc.Retmobile(decimal.Parse(dataGridViewX1.CurrentRow.Cells[2].Value.ToString()));
+                    if (mob != "")
                     {
                         groupPanel7.Visible = true;
-                        textBoxX8.Text = sss;
+                        textBoxX8.Text = mob;
                     }
                     else
                     {
@@ -237,11 +237,11 @@ namespace IxtaTec
             }
             catch
             {
-                string sss = dataGridViewX1.CurrentRow.Cells[4].Value.ToString();
-                if (sss != "")
+                string mob = dataGridViewX1.CurrentRow.Cells[4].Value.ToString();
+                if (mob != "")
                 {
                     groupPanel7.Visible = true;
-                    textBoxX8.Text = sss;
+                    textBoxX8.Text = mob;
                 }
                 else
                 {

@@ -132,10 +132,10 @@ namespace IxtaTec.Admin
         }
 
 
-        public void InsertTomahdude(string ss, string cityid)
+        public void InsertTomahdude(string desc, string cityid)
         {
             Area ar = new Area();
-            ar.Desc = ss;
+            ar.Desc = desc;
             // AreaID is assigned here rather than by the database, so the insert relies on max()
             // for a unique key.
             ar.AreaID = max();
@@ -145,19 +145,19 @@ namespace IxtaTec.Admin
             bank.SubmitChanges();
         }
 
-        public void InsertToOstan(string ss)
+        public void InsertToOstan(string desc)
         {
             State art = new State();
-            art.Desc = ss;
+            art.Desc = desc;
             art.StateId = maxOstan();
             bank.States.InsertOnSubmit(art);
             bank.SubmitChanges();
         }
 
-        public void InsertToCity(int OstanId, string ss)
+        public void InsertToCity(int OstanId, string desc)
         {
             City art = new City();
-            art.Desc = ss;
+            art.Desc = desc;
             art.StateID = OstanId;
             art.CityID = MaxCity();
             bank.Cities.InsertOnSubmit(art);
@@ -170,17 +170,17 @@ namespace IxtaTec.Admin
             art.Desc = item;
             bank.SubmitChanges();
         }
-        public void EditToOstan1(decimal id, string ss)
+        public void EditToOstan1(decimal id, string desc)
         {
             State art = bank.States.Where(T => T.StateId == id).Single();
-            art.Desc = ss;
+            art.Desc = desc;
             bank.SubmitChanges();
         }
 
-        public void InsertToMelkTYPE(string ss)
+        public void InsertToMelkTYPE(string desc)
         {
             Melk_type_TBL sa = new Melk_type_TBL();
-            sa.melk = ss;
+            sa.melk = desc;
             bank.Melk_type_TBLs.InsertOnSubmit(sa);
             bank.SubmitChanges();
         }

@@ -45,22 +45,22 @@ namespace EDImageSystem
             switch (streamType)
             { 
                 case "txt":
-                    string aaaa = null;
+                    string text = null;
                     Font font = new Font("Arial", 35, FontStyle.Regular);
 
                     if (remainingText == null)
                     {
-                        StreamReader ss = new StreamReader(streamToPrint);
-                        remainingText = ss.ReadToEnd();
+                        StreamReader reader = new StreamReader(streamToPrint);
+                        remainingText = reader.ReadToEnd();
                     }
-                    aaaa = remainingText;
+                    text = remainingText;
 
                     int charsFitted, linesFilled;
-                    e.Graphics.MeasureString(aaaa, font, e.MarginBounds.Size,
+                    e.Graphics.MeasureString(text, font, e.MarginBounds.Size,
                         StringFormat.GenericTypographic, out charsFitted, out linesFilled);
-                    e.Graphics.DrawString(aaaa, font, Brushes.Black,
+                    e.Graphics.DrawString(text, font, Brushes.Black,
                     e.MarginBounds, StringFormat.GenericTypographic);
-                    remainingText = aaaa.Substring(charsFitted);
+                    remainingText = text.Substring(charsFitted);
                     e.HasMorePages = charsFitted > 0 && remainingText.Length > 0;
                     if (!e.HasMorePages)
                     {
@@ -68,12 +68,12 @@ namespace EDImageSystem
                     }
                     break;
                 case "image":
-                    Image ii = Image.FromStream(streamToPrint);
+                    Image image = Image.FromStream(streamToPrint);
 
                     int locationX = e.MarginBounds.X;
                     int locationY = e.MarginBounds.Y;
-                    int imageX = ii.Width;
-                    int imageY = ii.Height;
+                    int imageX = image.Width;
+                    int imageY = image.Height;
 
                     // Fit whichever side is larger relative to the margin area, so the other side
                     // stays inside it. Example: a 2000x1000 image on a 650x900 area gives ratios
@@ -83,20 +83,20 @@ namespace EDImageSystem
                         imageX = e.MarginBounds.Width;
                         // Multiply before dividing, because integer division first would lose the
                         // proportion.
-                        imageY = ii.Height * e.MarginBounds.Width / ii.Width;
+                        imageY = image.Height * e.MarginBounds.Width / image.Width;
                     
                     }
                     else
                     {
                         imageY = e.MarginBounds.Height;
-                        imageX = ii.Width * e.MarginBounds.Height / ii.Height;
+                        imageX = image.Width * e.MarginBounds.Height / image.Height;
                     }
 
                     Rectangle printSize = new Rectangle(locationX, locationY, imageX, imageY);
                     // The source rectangle covers the whole image in pixels, so GDI+ scales all of
                     // it into printSize.
-                    e.Graphics.DrawImage(ii, printSize,
-                        0, 0, ii.Width, ii.Height, GraphicsUnit.Pixel);
+                    e.Graphics.DrawImage(image, printSize,
+                        0, 0, image.Width, image.Height, GraphicsUnit.Pixel);
 
                     break;
                 // Any other streamType draws nothing on the page.
