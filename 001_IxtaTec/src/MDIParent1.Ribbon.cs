@@ -704,7 +704,7 @@ namespace IxtaTec
             decimal zon;
             if (!decimal.TryParse(listBox1.Text.Split('-')[0], out zon)) return;
             vc.searchItem[0] = "98";
-            vc.searchItem[1] = listBox1.Text.Split('-')[0].ToString();
+            vc.searchItem[1] = listBox1.Text.Split('-')[0];
             vc.ZonID = zon;
             SearchFRM frm = new SearchFRM();
             frm.Show();

@@ -1068,12 +1068,12 @@ namespace IxtaTec.Class
             DateTime ph = pp.ToDateTime(x, k, j, 0, 0, 0, 0);
             string Year = ph.Year.ToString();
             string Month = ph.Month.ToString();
-            if (Month.ToString().Length == 1)
+            if (Month.Length == 1)
             {
                 Month = "0" + Month;
             }
             string Day = ph.Day.ToString();
-            if (Day.ToString().Length == 1)
+            if (Day.Length == 1)
             {
                 Day = "0" + Day;
             }
@@ -1101,12 +1101,12 @@ namespace IxtaTec.Class
             DateTime ph = pp.ToDateTime(x, k, j, 0, 0, 0, 0);
             string Year = ph.Year.ToString();
             string Month = ph.Month.ToString();
-            if (Month.ToString().Length == 1)
+            if (Month.Length == 1)
             {
                 Month = "0" + Month;
             }
             string Day = ph.Day.ToString();
-            if (Day.ToString().Length == 1)
+            if (Day.Length == 1)
             {
                 Day = "0" + Day;
             }

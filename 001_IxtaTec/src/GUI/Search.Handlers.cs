@@ -731,8 +731,8 @@ namespace IxtaTec.GUI
             {
                 mc.AddLog("جستجوی فایل با کد  " + textBoxX5.Text);
                 vc.searchItem[0] = "98";
-                vc.searchItem[1] = DRzonkan.Text.Split('-')[0].ToString();
-                vc.ZonID = decimal.Parse(DRzonkan.Text.Split('-')[0].ToString());
+                vc.searchItem[1] = DRzonkan.Text.Split('-')[0];
+                vc.ZonID = decimal.Parse(DRzonkan.Text.Split('-')[0]);
                 SearchFRM s = new SearchFRM();
                 s.Show();
             }

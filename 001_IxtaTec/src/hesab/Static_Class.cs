@@ -230,12 +230,12 @@ namespace IxtaTec.hesab
 
             string Year = dt.Year.ToString(); ;
             string Month = dt.Month.ToString();
-            if (Month.ToString().Length == 1)
+            if (Month.Length == 1)
             {
                 Month = "0" + Month;
             }
             string Day = dt.Day.ToString();
-            if (Day.ToString().Length == 1)
+            if (Day.Length == 1)
             {
                 Day = "0" + Day;
             }
@@ -271,12 +271,12 @@ namespace IxtaTec.hesab
 
             string Year = dt.Year.ToString(); ;
             string Month = dt.Month.ToString();
-            if (Month.ToString().Length == 1)
+            if (Month.Length == 1)
             {
                 Month = "0" + Month;
             }
             string Day = dt.Day.ToString();
-            if (Day.ToString().Length == 1)
+            if (Day.Length == 1)
             {
                 Day = "0" + Day;
             }
