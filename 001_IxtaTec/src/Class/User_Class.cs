@@ -83,21 +83,6 @@ namespace IxtaTec.Class
             Users_TBL insert = new Users_TBL();
             insert._UserID = newuser;
             insert.name = newuser;
-            insert.Password = del.Password;
-            insert.tel = del.tel;
-            insert.mobile = del.mobile;
-            insert.sabtmelk = del.sabtmelk;
-            insert.sabtmoteghazi = del.sabtmoteghazi;
-            insert.UpdateInfo = del.UpdateInfo;
-            insert.op1 = del.op1;
-            insert.jostejuyemelk = del.jostejuyemelk;
-            insert.jostejuyemoteghazi = del.jostejuyemoteghazi;
-            insert.sendtoSite = del.sendtoSite;
-            insert.op2 = del.op2;
-            insert.SmSPanel = del.SmSPanel;
-            insert.ersalePayam = del.ersalePayam;
-            insert.khandanepayam = del.khandanepayam;
-            insert.passwordChange = del.passwordChange;
 
             bank.Users_TBLs.DeleteOnSubmit(del);
             bank.SubmitChanges();
