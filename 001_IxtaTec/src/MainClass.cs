@@ -964,9 +964,9 @@ namespace IxtaTec
                 forr1.MoavezeBa = moavezeba;
                 forr1.Moshrekat = mosharekat == "True" ? true : false;
                 forr1.darsadmosharekat = darsadmosharekat;
-                forr1.gheymatmelk = gheymatmelk != "" && gheymatmelk != null ? long.Parse(gheymatmelk) : 0;
+                forr1.gheymatmelk = !string.IsNullOrEmpty(gheymatmelk) ? long.Parse(gheymatmelk) : 0;
                 forr1.tozihatmalek = tozihatmalek;
-                forr1.tavanmali = tavanmali != "" && tavanmali != null ? long.Parse(tavanmali) : 0;
+                forr1.tavanmali = !string.IsNullOrEmpty(tavanmali) ? long.Parse(tavanmali) : 0;
                 forr1.savabeghsakht = savabeghsakht;
                 forr1.tozihatsazande = tozihatsazande;
                 bank.SubmitChanges();

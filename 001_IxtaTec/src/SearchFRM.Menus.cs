@@ -244,10 +244,7 @@ namespace IxtaTec
             vc.searchItem[1] = dataGridViewX1.CurrentRow.Cells[1].Value.ToString();
             SearchFRM melk = new SearchFRM();
             melk.ShowDialog();
-            for (int i = 0; i < savedItems.Length; i++)
-            {
-                vc.searchItem[i] = savedItems[i];
-            }
+            savedItems.CopyTo(vc.searchItem, 0);
             vc.ZonID = savedZonID;
         }
 
