@@ -37,6 +37,16 @@ namespace IxtaTec.Tests
             m.Invoke(f, new object[] { g, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
         }
 
+        /// <summary>Calls the grid's mouse-click handler for a right click on a row, which leaves the current row where it was.</summary>
+        protected static void RightClick(Form f, string grid, int row, string handler)
+        {
+            Application.DoEvents();
+            DataGridView g = Get<DataGridView>(f, grid);
+            System.Drawing.Rectangle cell = g.GetCellDisplayRectangle(g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row, false);
+            MethodInfo m = f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            m.Invoke(f, new object[] { g, new MouseEventArgs(MouseButtons.Right, 1, cell.X + 2, cell.Y + 2, 0) });
+        }
+
         protected static string[] Row(Form f, string grid, int row)
         {
             return Get<DataGridView>(f, grid).Rows[row].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray();
@@ -167,7 +177,7 @@ namespace IxtaTec.Tests
 
                 // the date-range search totals the chosen consultant's rows only
                 DataClasses1DataContext db = new DataClasses1DataContext();
-                db.Komision_TBLs.InsertOnSubmit(new Komision_TBL { mshavername = "مشاور دیگر", dateS = r.dateS, gh1 = 1, gh2 = 1, Mkomision = 1 });
+                db.Komision_TBLs.InsertOnSubmit(new Komision_TBL { mshavername = "مشاور دیگر", date = r.date, dateS = r.dateS, gh1 = 1, gh2 = 1, Mkomision = 1 });
                 db.SubmitChanges();
                 Tab(f, 1);
                 Click(f, "buttonX4");
@@ -179,13 +189,23 @@ namespace IxtaTec.Tests
                 Click(f, "buttonX4");
                 Assert.Equal(new[] { "0", "0", "0" }, new[] { "labelX20", "labelX23", "labelX26" }.Select(l => Get<Control>(f, l).Text));
 
-                // the monthly report of this month totals the invoice
+                // the monthly report of this month totals the chosen consultant's invoice only
                 Tab(f, 2);
                 Get<ComboBox>(f, "comboBoxEx4").SelectedIndex = 0;
                 Get<NumericUpDown>(f, "numericUpDown2").Value = int.Parse(new Var_Class().DateC[0]);
                 Get<ComboBox>(f, "comboBox1").SelectedIndex = int.Parse(new Var_Class().DateC[1]) - 1;
                 Click(f, "buttonX5");
                 Assert.Equal(new[] { "10000000", "20000000", "2000000000" }, new[] { "labelX36", "labelX33", "labelX30" }.Select(l => Get<Control>(f, l).Text));
+
+                // a right click on another of the consultant's rows is the row the menu acts on
+                db.Komision_TBLs.InsertOnSubmit(new Komision_TBL { mshavername = r.mshavername, date = r.date, dateS = r.dateS, gh1 = 2, gh2 = 2, Mkomision = 2 });
+                db.SubmitChanges();
+                Tab(f, 1);
+                Get<ComboBox>(f, "comboBoxEx3").SelectedIndex = -1;
+                Get<ComboBox>(f, "comboBoxEx3").SelectedIndex = 0;
+                Pick(f, "dataGridViewX1", 0, "dataGridViewX1_MouseClick");
+                RightClick(f, "dataGridViewX1", 1, "dataGridViewX1_MouseClick");
+                Assert.Equal(Get<DataGridView>(f, "dataGridViewX1").Rows[1].Cells[0].Value, Get<decimal>(f, "n1"));
             }
         }
 
@@ -235,6 +255,39 @@ namespace IxtaTec.Tests
                 Click(f, "buttonX8");
                 Shop s = new DataClasses1DataContext().Shops.Single();
                 Assert.Equal(new object[] { "0935", "اصفهان", 4m, 4m }, new object[] { s.mobile, s.City, s.Code_C, s.Code_O });
+            }
+        }
+    }
+
+    public class SellerMenuTests : MoneyTest
+    {
+        [Fact]
+        public void Sellers_without_a_city_are_saved_and_the_menu_acts_on_the_right_clicked_row()
+        {
+            using (Shops_FRM f = Open<Shops_FRM>())
+            {
+                foreach (string name in new[] { "اول", "دوم" })
+                {
+                    Set(f, "name", name);
+                    Click(f, "buttonX8");
+                }
+                Assert.Equal(new decimal?[] { null, null }, new DataClasses1DataContext().Shops.Select(t => t.Code_C).ToArray());
+
+                // a right click on the second row after a left click on the first loads the second
+                Tab(f, 1);
+                Click(f, "buttonX5");
+                Pick(f, "dataGridViewX1", 0, "dataGridViewX1_MouseClick");
+                RightClick(f, "dataGridViewX1", 1, "dataGridViewX1_MouseClick");
+                string second = Row(f, "dataGridViewX1", 1)[2].Trim();
+                Call(f, "حذفToolStripMenuItem_Click");
+                Assert.Equal(second, Get<Control>(f, "name").Text);
+
+                // a new form after that saves a new seller and leaves the loaded one as it was
+                Tab(f, 0);
+                Click(f, "buttonX9");
+                Set(f, "name", "سوم");
+                Click(f, "buttonX8");
+                Assert.Equal(new[] { "اول", "دوم", "سوم" }, new DataClasses1DataContext().Shops.OrderBy(t => t.code).Select(t => t.name).ToArray());
             }
         }
     }

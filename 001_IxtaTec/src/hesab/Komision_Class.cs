@@ -115,8 +115,8 @@ namespace IxtaTec.hesab
         public System.Linq.IQueryable SearchMoshaver3(string uid,string datee)
         {
             // Matches the stored Persian date text by substring, so "1400/05" returns every row of
-            // that month; uid is not used in the filter.
-            var kar = bank.Komision_TBLs.Where(T => T.date.Contains(datee)).OrderByDescending(T => T.code);
+            // that month for the advisor uid.
+            var kar = bank.Komision_TBLs.Where(T => T.date.Contains(datee) && T.mshavername == uid).OrderByDescending(T => T.code);
             var result = (from T in kar
                           select new
                           {

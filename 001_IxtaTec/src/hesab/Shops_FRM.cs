@@ -177,11 +177,11 @@ namespace IxtaTec.hesab
                 Shop entity = new Shop();
                 entity.address = this.address.Text;
                 entity.City = this.City.Text;
-                // decimal.Parse throws on empty or non-numeric text and nothing here catches it,
-                // so a province and a city must be chosen before saving.
-                entity.Code_C = new decimal?(decimal.Parse(this.Code_C.Text));
+                // A province or city code that is empty or not a number is stored as no code.
+                decimal code;
+                entity.Code_C = decimal.TryParse(this.Code_C.Text, out code) ? new decimal?(code) : null;
                 entity.code_e = this.Code_e.Text;
-                entity.Code_O = new decimal?(decimal.Parse(this.Code_O.Text));
+                entity.Code_O = decimal.TryParse(this.Code_O.Text, out code) ? new decimal?(code) : null;
                 entity.family = this.family.Text;
                 entity.HH = this.hh.Text;
                 entity.Meli_code = this.meli_code.Text;
@@ -197,6 +197,8 @@ namespace IxtaTec.hesab
                 // Clearing and re-running InitializeComponent rebuilds every control, which
                 // empties all fields. Load then refills the province grid, which the rebuild
                 // leaves empty.
+                foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                    oldControl.Dispose();
                 this.Controls.Clear();
                 this.InitializeComponent();
                 this.Shops_FRM_Load(sender, e);
@@ -207,9 +209,10 @@ namespace IxtaTec.hesab
                 Shop entity = this.bank.Shops.Single<Shop>(T => T.code == this.n1);
                 entity.address = this.address.Text;
                 entity.City = this.City.Text;
-                entity.Code_C = new decimal?(decimal.Parse(this.Code_C.Text));
+                decimal code;
+                entity.Code_C = decimal.TryParse(this.Code_C.Text, out code) ? new decimal?(code) : null;
                 entity.code_e = this.Code_e.Text;
-                entity.Code_O = new decimal?(decimal.Parse(this.Code_O.Text));
+                entity.Code_O = decimal.TryParse(this.Code_O.Text, out code) ? new decimal?(code) : null;
                 entity.family = this.family.Text;
                 entity.HH = this.hh.Text;
                 entity.Meli_code = this.meli_code.Text;
@@ -224,6 +227,8 @@ namespace IxtaTec.hesab
                 this.bo = false;
                 this.buttonX8.Text = "ثبت اطلاعات";
                 FarsiMessegeBox.Show("اطلاعات با موفقیت ویرایش شد", "فروشگاه", FMessegeBoxButtons.OK, FMessegeBoxIcons.Information);
+                foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                    oldControl.Dispose();
                 this.Controls.Clear();
                 this.InitializeComponent();
                 this.Shops_FRM_Load(sender, e);
@@ -231,10 +236,13 @@ namespace IxtaTec.hesab
         }
 
         /// <summary>
-        /// Empties the form by rebuilding it, the same way a save does.
+        /// Empties the form by rebuilding it, the same way a save does, and leaves edit mode.
         /// </summary>
         private void buttonX9_Click(object sender, EventArgs e)
         {
+            this.bo = false;
+            foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                oldControl.Dispose();
             this.Controls.Clear();
             this.InitializeComponent();
             this.Shops_FRM_Load(sender, e);
@@ -266,8 +274,12 @@ namespace IxtaTec.hesab
             {
                 if (e.Button == MouseButtons.Right)
                 {
-                    // ContextMenuStrip.Show returns at once, so n1 below is set before the user
-                    // can pick a menu item.
+                    // A right click does not move the current row by itself, so the clicked row is
+                    // made current first. ContextMenuStrip.Show returns at once, so n1 below is
+                    // set before the user can pick a menu item.
+                    DataGridView.HitTestInfo hit = this.dataGridViewX1.HitTest(e.X, e.Y);
+                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
+                        this.dataGridViewX1.CurrentCell = this.dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     this.contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 }
                 // Cell 0 is the code member of the seller projection. Any click with no row, or
