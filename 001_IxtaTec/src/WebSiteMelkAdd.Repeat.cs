@@ -354,6 +354,10 @@ namespace IxtaTec
                 try
                 {
                     dataGridViewX1.ClearSelection();
+                    // The menu's handlers read CurrentRow, which selecting a row does not move.
+                    int column = dataGridViewX1.HitTest(e.X, e.Y).ColumnIndex;
+                    if (column >= 0)
+                        dataGridViewX1.CurrentCell = dataGridViewX1.Rows[currentMouseOverRow].Cells[column];
                     dataGridViewX1.Rows[currentMouseOverRow].Selected = true;
                     contextMenuStrip1.Show(MousePosition);
                 }

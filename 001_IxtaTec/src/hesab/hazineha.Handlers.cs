@@ -78,8 +78,8 @@ namespace IxtaTec.hesab
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
                     DataGridView.HitTestInfo hit = dataGridViewX2.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0)
-                        dataGridViewX2.CurrentCell = dataGridViewX2.Rows[hit.RowIndex].Cells[hit.ColumnIndex >= 0 ? hit.ColumnIndex : 0];
+                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
+                        dataGridViewX2.CurrentCell = dataGridViewX2.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     contextMenuStrip2.Show(MousePosition.X, MousePosition.Y);
                 }
                 // The menu is already shown when this reads the row. With no current row, the
@@ -463,8 +463,8 @@ namespace IxtaTec.hesab
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
                     DataGridView.HitTestInfo hit = dataGridViewX5.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0)
-                        dataGridViewX5.CurrentCell = dataGridViewX5.Rows[hit.RowIndex].Cells[hit.ColumnIndex >= 0 ? hit.ColumnIndex : 0];
+                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
+                        dataGridViewX5.CurrentCell = dataGridViewX5.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     contextMenuStrip3.Show(MousePosition.X, MousePosition.Y);
                 }
                 // With no current row, n3 keeps its earlier value, so a later edit still targets
