@@ -125,6 +125,10 @@ namespace IxtaTec.Tests
         public void The_sample_button_fills_the_form_and_reset_clears_it()
         {
             decimal code = Register("ویلایی", 400, "پونک", "", "500000000", "مالک نمونه", "09120000009");
+            DataClasses1DataContext db = new DataClasses1DataContext();
+            db.MelkFors.Single(t => t._MelkID == code).Hashiye = 6;
+            db.MelkMoshakhasat_TBLs.Single(t => t._MelkID == code).SenBana = 12;
+            db.SubmitChanges();
             vc.Simple = code;
             vc.EditCode = code;
             UserControl2 uc = new UserControl2();
@@ -134,8 +138,12 @@ namespace IxtaTec.Tests
                 Assert.Equal("مالک نمونه", C<TextBox>(uc, "textBoxX1").Text);
                 Assert.Equal("ویلایی", C<Control>(uc, "comboBoxEx2").Text);
                 Assert.Equal(400, C<NumericUpDown>(uc, "numericUpDown1").Value);
+                // the margin and the building age each in its own box
+                Assert.Equal(new decimal[] { 6, 12 }, new[] { "numericUpDown5", "numericUpDown7" }.Select(n => C<NumericUpDown>(uc, n).Value));
 
+                TextBox owner = C<TextBox>(uc, "textBoxX1");
                 C<Button>(uc, "buttonX9").PerformClick();
+                Assert.True(owner.IsDisposed);
                 Assert.Equal("", C<TextBox>(uc, "textBoxX1").Text);
                 Assert.Equal(0, C<NumericUpDown>(uc, "numericUpDown1").Value);
             }

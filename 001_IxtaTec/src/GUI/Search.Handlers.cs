@@ -146,6 +146,8 @@ namespace IxtaTec.GUI
         {
             try
             {
+                foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                    oldControl.Dispose();
                 this.Controls.Clear();
 
                 InitializeComponent();
@@ -201,6 +203,8 @@ namespace IxtaTec.GUI
         {
             try
             {
+                foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                    oldControl.Dispose();
                 this.Controls.Clear();
 
                 InitializeComponent();
@@ -237,6 +241,8 @@ namespace IxtaTec.GUI
         {
             try
             {
+                foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                    oldControl.Dispose();
                 this.Controls.Clear();
 
                 InitializeComponent();
@@ -273,6 +279,8 @@ namespace IxtaTec.GUI
         {
             try
             {
+                foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                    oldControl.Dispose();
                 this.Controls.Clear();
 
                 InitializeComponent();
@@ -312,6 +320,8 @@ namespace IxtaTec.GUI
 
             try
             {
+                foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                    oldControl.Dispose();
                 this.Controls.Clear();
 
                 InitializeComponent();

@@ -103,6 +103,8 @@ namespace IxtaTec.GUI
         private void buttonX9_Click(object sender, EventArgs e)
         {
             code = -1;
+            foreach (Control oldControl in this.Controls.Cast<Control>().ToList())
+                oldControl.Dispose();
             Controls.Clear();            
             InitializeComponent();
             // Set again after InitializeComponent so code is -1 whatever ran while the controls
@@ -288,12 +290,13 @@ namespace IxtaTec.GUI
             {
                 vc.PrintLable[x] = "";
             }
-            // These are appended to textBoxX12, not replaced, and the result goes into slot 21
-            // below. A second call appends the text again.
+            // These are appended to a copy of textBoxX12, which goes into slot 21 below, so the
+            // description box itself is left as the user wrote it.
+            string tozihat = textBoxX12.Text;
             if (numericUpDown7.Value == 0)
-                    textBoxX12.Text += " نوساز-";
+                    tozihat += " نوساز-";
             if (numericUpDown7.Value == -1)
-                textBoxX12.Text += " کلید نخورده-";
+                tozihat += " کلید نخورده-";
             string emp, por, khali;
             emp = System.Windows.Forms.Application.StartupPath + "\\picture\\emp.png";
             por = System.Windows.Forms.Application.StartupPath + "\\picture\\por.png";
@@ -332,7 +335,7 @@ namespace IxtaTec.GUI
             vc.PrintLable[18] = numericUpDown17.Value == 0 ? " " : numericUpDown17.Value.ToString() + " متر";
             vc.PrintLable[19] = textBoxX7.Text;
             vc.PrintLable[20] = comboBoxEx10.Text;
-            vc.PrintLable[21] = textBoxX12.Text;
+            vc.PrintLable[21] = tozihat;
             vc.PrintLable[22] = emkanatTools();
             vc.PrintLable[23] = comboBoxEx14.Text;
             vc.PrintLable[24] = comboBoxEx15.Text;

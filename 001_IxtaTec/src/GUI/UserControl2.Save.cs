@@ -404,7 +404,7 @@ namespace IxtaTec.GUI
             comboBoxEx8.Text = m2.GheymatWith;
             labelX70.Text = m2.GheymatMetr.ToString();
             comboBoxEx7.Text = m2.Tarakom;
-            numericUpDown7.Value = (decimal)m2.Hashiye.Value;
+            numericUpDown5.Value = (decimal)m2.Hashiye.Value;
             txtProNet2.Text = m2.Mablaghrahn.ToString();
             txtProNet8.Text = m2.Mablaghejare.ToString();
             txtProNet9.Text = m2.Mablaghrahn2.ToString();
