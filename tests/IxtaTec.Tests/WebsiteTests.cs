@@ -81,6 +81,15 @@ namespace IxtaTec.Tests
             return main;
         }
 
+        /// <summary>The office's website connection, saved from the website tab (shown by the served server-address file).</summary>
+        protected void SaveConnection()
+        {
+            WebsiteSeting ws = new WebsiteSeting();
+            Call(ws, "WebsiteSeting_Load");
+            Call(ws, "buttonX1_Click");
+            ws.Dispose();
+        }
+
         /// <summary>The website tab's receive button (buttonX10), after its Load read the server-address file.</summary>
         protected void Receive()
         {
@@ -130,7 +139,13 @@ namespace IxtaTec.Tests
             Assert.Equal(" متقاضی های های جدید : 1", Get<Button>(main, "button7").Text);
             Assert.True(Get<Button>(main, "button5").Visible);
 
+            // a listing that fails part way (a floor count in words) leaves nothing behind
+            WebsiteWork.Melk_TBL broken = AddListing("مالک ناقص");
+            broken.TvahedDarTabaghe = "دو";
+            Site.SubmitChanges();
+
             Receive();
+            Assert.Contains(broken.MelkID.ToString(), FarsiMessegeBox.Shown.First().Text);
             MainMelk_TBL got = Local.MainMelk_TBLs.Single();
             Assert.Equal(listing.MelkID, got._MelkID);
             Assert.Equal("مالک سایت", Local.Malek_TBLs.Single(t => t._MalekID == got._MalekID).name);
@@ -171,11 +186,7 @@ namespace IxtaTec.Tests
     {
         public WebSiteMelkAddTests(VendorServerFixture vendor) : base(vendor)
         {
-            // The office's website connection, saved from the website tab (shown by the served server-address file).
-            WebsiteSeting ws = new WebsiteSeting();
-            Call(ws, "WebsiteSeting_Load");
-            Call(ws, "buttonX1_Click");
-            ws.Dispose();
+            SaveConnection();
         }
 
         /// <summary>A listing left on the website for the office (its id in the three W tables).</summary>
@@ -238,6 +249,40 @@ namespace IxtaTec.Tests
             Assert.Equal("متقاضی سایت", Local.Costomer_TBLs.Single(t => t._code == applicant._code).name);
             Assert.Contains("قبلا", FarsiMessegeBox.Shown.Last().Text);
             frm.Dispose();
+        }
+    }
+
+    public class WebsiteSendTests : WebsiteTest, IClassFixture<VendorServerFixture>
+    {
+        public WebsiteSendTests(VendorServerFixture vendor) : base(vendor)
+        {
+            SaveConnection();
+        }
+
+        [Fact]
+        public void What_the_website_refuses_is_reported_and_left_to_send_again()
+        {
+            // an area whose id the website already holds stays marked as new
+            new Admin.admin_Class().InsertTomahdude("ونک", "1");
+            int area = new DataClasses1DataContext().Areas.Single(t => t.Desc == "ونک").AreaID;
+            Site.Areas.InsertOnSubmit(new WebsiteWork.Area { AreaID = area, Desc = "ونک" });
+            Site.SubmitChanges();
+            WebsiteSeting ws = new WebsiteSeting();
+            Call(ws, "WebsiteSeting_Load");
+            Call(ws, "buttonX3_Click");
+            Assert.Equal("True", new DataClasses1DataContext().Areas.Single(t => t.AreaID == area).UA);
+
+            // a listing to send without its features row: the send says it failed
+            Local.MainMelk_TBLs.InsertOnSubmit(new MainMelk_TBL { _MelkID = 7, MelkType = "آپارتمان", GoInternet = "True", Baygani = "False" });
+            Local.MelkFors.InsertOnSubmit(new MelkFor { _MelkID = 7, MablaghForush = 1, Pishforush2 = "" });
+            Local.SubmitChanges();
+            Timer close = new Timer { Interval = 200 };
+            close.Tick += (o, e) => Application.OpenForms.OfType<WebSiteMelkAdd>().ToList().ForEach(f => f.Close());
+            close.Start();
+            try { Call(ws, "buttonX6_Click"); }
+            finally { close.Dispose(); }
+            Assert.Contains("شکست", FarsiMessegeBox.Shown.Last().Text);
+            ws.Dispose();
         }
     }
 }

@@ -145,11 +145,11 @@ namespace IxtaTec.GUI
                         area.UD = null;
                         c.Areas.InsertOnSubmit(area);
                         c.SubmitChanges();
+                        UpdateArea(item.AreaID);
                     }
                     catch
                     {
                     }
-                    UpdateArea(item.AreaID);
                     progressBarX1.Value++;
                 }
                 progressBarX1.Value = progressBarX1.Maximum;
@@ -286,6 +286,7 @@ namespace IxtaTec.GUI
             }
             catch
             {
+                throw;
             }
         }
         public void InsertToMelkfor(decimal cod)
@@ -336,6 +337,7 @@ namespace IxtaTec.GUI
             catch (Exception d)
             {
                 MessageBox.Show(d.Message);
+                throw;
             }
         }
         public void InsertMoshakhasat(decimal cod)
@@ -383,6 +385,7 @@ namespace IxtaTec.GUI
             }
             catch
             {
+                throw;
             }
 
         }
@@ -426,6 +429,7 @@ namespace IxtaTec.GUI
             }
             catch
             {
+                throw;
             }
         }
         private void buttonX5_Click(object sender, EventArgs e)
@@ -681,11 +685,12 @@ namespace IxtaTec.GUI
                         int tcont = 0;
                         foreach (WebsiteWork.Melk_TBL abou in qa)
                         {
+                            decimal qw = -1;
                             try
                             {
                                 decimal qwww = mc.InsertToMalek(abou.malekName, abou.tel,
                                     abou.Mobile, "");
-                                decimal qw = mc.InsertToMainmelkF(qwww.ToString(), abou.noeMelk, abou.Masahat, "متر", abou.zirBana, abou.tedadKolVahedha, abou.TkolTabaghat,
+                                qw = mc.InsertToMainmelkF(qwww.ToString(), abou.noeMelk, abou.Masahat, "متر", abou.zirBana, abou.tedadKolVahedha, abou.TkolTabaghat,
                                     abou.Ostan, abou.City, abou.mahdude, abou.Address, "W", "پارس فایل", "True", "False", "False",
                                     "همه کاربران", "", "0", abou.TvahedDarTabaghe, abou.tedadKhab, abou.MelkID.ToString(), abou.FMantaghe, abou.Ayfon,abou.Date);
 
@@ -714,8 +719,13 @@ namespace IxtaTec.GUI
                                 mc.InserToMultimedia(qw,qwww, "", "");
                                 q = q + 1;
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                // A listing that fails part way is taken out again, so no half
+                                // record stays behind, and the error is shown.
+                                if (qw != -1)
+                                    new Search_Class().delFile(qw);
+                                FarsiMessegeBox.Show(abou.MelkID + " : " + ex.Message);
                             }
                             tcont++;
                             if (tcont > 99)
