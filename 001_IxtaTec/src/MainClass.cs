@@ -917,7 +917,7 @@ namespace IxtaTec
                 bank.SubmitChanges();
 
             }
-            catch {}
+            catch { throw; }
         }
         public void EditToMelkfor(decimal melkid, string mablaghforush, string mablaghvam, string mablaghghest,
             string dang, string sanadtype, string tarakom, string hashiye, string gheymatwith, string gheymatmetr, string mablaghrahn,

@@ -53,12 +53,13 @@ namespace IxtaTec.Class
                                 SmsSubmitPdu pdu;
                                 pdu = new SmsSubmitPdu(sms.text, sms.number, encodingByte);
                                 comm.SendMessage(pdu);
+                                sms.Send = true;
                             }
                             catch (Exception f)
                             { }
-                            sms.Send = true;
                         }
-                        // A single SubmitChanges after the loop saves every Send flag together.
+                        // A single SubmitChanges after the loop saves every Send flag together; a
+                        // message the modem failed to send keeps false and is sent again next time.
                         bank.SubmitChanges();
                     }
                     try
