@@ -444,16 +444,11 @@ namespace IxtaTec
         {
             try
             {
+                Class.Grid_Class.CurrentToRightClicked(dataGridViewX1, e);
                 // Show(int, int) with no owning control takes screen coordinates, which is why the
-                // cursor position is used directly. A right click first makes the clicked row
-                // current.
+                // cursor position is used directly.
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
-                {
-                    DataGridView.HitTestInfo hit = dataGridViewX1.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                        dataGridViewX1.CurrentCell = dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     contextMenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
-                }
                 buttonX10.Visible = false ;
                 // n1 takes the property code from column 1 of the current row. This runs for any
                 // mouse button, not only right-click. With no current row, or a code that does not

@@ -194,12 +194,9 @@ namespace IxtaTec
         {
             try
             {
+                Class.Grid_Class.CurrentToRightClicked(this.dataGridViewX1, e);
                 if (e.Button == MouseButtons.Right)
                 {
-                    // A right click does not move the current row by itself.
-                    DataGridView.HitTestInfo hit = this.dataGridViewX1.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                        this.dataGridViewX1.CurrentCell = this.dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     this.contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 }
                 this.buttonX10.Visible = false;

@@ -246,10 +246,7 @@ namespace IxtaTec
         {
             try
             {
-                // A right click does not move the current row by itself.
-                DataGridView.HitTestInfo hit = dataGridViewX1.HitTest(e.X, e.Y);
-                if (e.Button == MouseButtons.Right && hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                    dataGridViewX1.CurrentCell = dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
+                Grid_Class.CurrentToRightClicked(dataGridViewX1, e);
                 if (e.Button == MouseButtons.Right)
                     if (Ram != "12")
                     {

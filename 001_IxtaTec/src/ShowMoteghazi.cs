@@ -146,10 +146,7 @@ namespace IxtaTec
 
         private void dataGridViewX1_MouseClick(object sender, MouseEventArgs e)
         {
-            // A right click does not move the current row by itself.
-            DataGridView.HitTestInfo hit = dataGridViewX1.HitTest(e.X, e.Y);
-            if (e.Button == MouseButtons.Right && hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                dataGridViewX1.CurrentCell = dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
+            Class.Grid_Class.CurrentToRightClicked(dataGridViewX1, e);
             if (e.Button == MouseButtons.Right && CurrentCode() != -1)
                 contextMenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
         }

@@ -355,9 +355,7 @@ namespace IxtaTec
                 {
                     dataGridViewX1.ClearSelection();
                     // The menu's handlers read CurrentRow, which selecting a row does not move.
-                    int column = dataGridViewX1.HitTest(e.X, e.Y).ColumnIndex;
-                    if (column >= 0)
-                        dataGridViewX1.CurrentCell = dataGridViewX1.Rows[currentMouseOverRow].Cells[column];
+                    Class.Grid_Class.CurrentToRightClicked(dataGridViewX1, e);
                     dataGridViewX1.Rows[currentMouseOverRow].Selected = true;
                     contextMenuStrip1.Show(MousePosition);
                 }

@@ -434,17 +434,11 @@ namespace IxtaTec
         {
             try
             {
+                Class.Grid_Class.CurrentToRightClicked(dataGridViewX1, e);
                 // The property ID comes from column 1, which fillHeaderText hides, and it is read
                 // on every click, left or right. If there is no current row or the cell is empty,
                 // ToString or Parse throws before the assignment. In that case n1 keeps the ID of
-                // the last row read successfully, or 0 if none was, and the menu is not shown. A
-                // right click does not move the current row by itself, so it is moved here first.
-                if (e.Button == MouseButtons.Right)
-                {
-                    DataGridView.HitTestInfo hit = dataGridViewX1.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                        dataGridViewX1.CurrentCell = dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
-                }
+                // the last row read successfully, or 0 if none was, and the menu is not shown.
                 n1 = decimal.Parse(dataGridViewX1.CurrentRow.Cells[1].Value.ToString());
                 // The menu opens only after the ID is read. Cursor.Position is in screen
                 // coordinates, which is what this Show overload expects.

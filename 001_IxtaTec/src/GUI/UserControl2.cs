@@ -269,15 +269,11 @@ namespace IxtaTec.GUI
         {
             try
             {
+                Grid_Class.CurrentToRightClicked(dataGridViewX1, e);
                 // Any click clears the floor editors and ends edit mode before n1 is taken from
-                // column 0, which holds _Code. A right click first makes the clicked row current.
+                // column 0, which holds _Code.
                 if (e.Button == MouseButtons.Right)
-                {
-                    DataGridView.HitTestInfo hit = dataGridViewX1.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                        dataGridViewX1.CurrentCell = dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     contextMenuStrip1.Show(MousePosition.X, MousePosition.Y);
-                }
                 buttonX10.Visible = false;
                 comboBoxEx19.Text = comboBoxEx23.Text = comboBoxEx20.Text = comboBoxEx21.Text = comboBoxEx22.Text = comboBoxEx24.Text = "";
                 checkBoxX50.Checked = false;

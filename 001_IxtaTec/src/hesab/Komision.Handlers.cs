@@ -158,15 +158,9 @@ namespace IxtaTec.hesab
         {
             try
             {
+                Class.Grid_Class.CurrentToRightClicked(dataGridViewX1, e);
                 if (e.Button == MouseButtons.Right)
-                {
-                    // A right click does not move the current row by itself, so the clicked row
-                    // is made current first.
-                    DataGridView.HitTestInfo hit = dataGridViewX1.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                        dataGridViewX1.CurrentCell = dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
-                }
                 // The hidden column 0 holds the record code. It is read on every click, left or
                 // right, so the delete, edit and invoice menu items act on the last clicked row.
                 n1 = decimal.Parse(dataGridViewX1.CurrentRow.Cells[0].Value.ToString());

@@ -272,14 +272,11 @@ namespace IxtaTec.hesab
         {
             try
             {
+                Class.Grid_Class.CurrentToRightClicked(this.dataGridViewX1, e);
                 if (e.Button == MouseButtons.Right)
                 {
-                    // A right click does not move the current row by itself, so the clicked row is
-                    // made current first. ContextMenuStrip.Show returns at once, so n1 below is
-                    // set before the user can pick a menu item.
-                    DataGridView.HitTestInfo hit = this.dataGridViewX1.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                        this.dataGridViewX1.CurrentCell = this.dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
+                    // ContextMenuStrip.Show returns at once, so n1 below is set before the user
+                    // can pick a menu item.
                     this.contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 }
                 // Cell 0 is the code member of the seller projection. Any click with no row, or

@@ -75,11 +75,9 @@ namespace IxtaTec.hesab
         {
             try
             {
+                Class.Grid_Class.CurrentToRightClicked(dataGridViewX2, e);
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
-                    DataGridView.HitTestInfo hit = dataGridViewX2.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                        dataGridViewX2.CurrentCell = dataGridViewX2.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     contextMenuStrip2.Show(MousePosition.X, MousePosition.Y);
                 }
                 // The menu is already shown when this reads the row. With no current row, the
@@ -458,13 +456,11 @@ namespace IxtaTec.hesab
         {
             try
             {
+                Class.Grid_Class.CurrentToRightClicked(dataGridViewX5, e);
 
 
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
-                    DataGridView.HitTestInfo hit = dataGridViewX5.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                        dataGridViewX5.CurrentCell = dataGridViewX5.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     contextMenuStrip3.Show(MousePosition.X, MousePosition.Y);
                 }
                 // With no current row, n3 keeps its earlier value, so a later edit still targets

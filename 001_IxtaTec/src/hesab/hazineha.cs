@@ -417,13 +417,9 @@ namespace IxtaTec.hesab
         {
             try
             {
+                Grid_Class.CurrentToRightClicked(dataGridViewX1, e);
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
-                {
-                    DataGridView.HitTestInfo hit = dataGridViewX1.HitTest(e.X, e.Y);
-                    if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0)
-                        dataGridViewX1.CurrentCell = dataGridViewX1.Rows[hit.RowIndex].Cells[hit.ColumnIndex];
                     contextMenuStrip1.Show(Control.MousePosition.X, Control.MousePosition.Y);
-                }
                 n1 = decimal.Parse(dataGridViewX1.CurrentRow.Cells[0].Value.ToString());
             }
             catch
